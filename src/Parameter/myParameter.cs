@@ -13,39 +13,6 @@ using Sce.PlayStation.Core.Input;
 
 using Rush_Cat;
 
-using Stage01_1;
-using Stage01_2;
-using Stage01_3;
-using Stage01_4;
-using Stage01_5;
-using Stage01_6;
-using Stage01_7;
-using Stage01_8;
-using Stage01_9;
-using Stage01_10;
-
-using Stage02_1;
-using Stage02_2;
-using Stage02_3;
-using Stage02_4;
-using Stage02_5;
-using Stage02_6;
-using Stage02_7;
-using Stage02_8;
-using Stage02_9;
-using Stage02_10;
-
-using Stage03_1;
-using Stage03_2;
-using Stage03_3;
-using Stage03_4;
-using Stage03_5;
-using Stage03_6;
-using Stage03_7;
-using Stage03_8;
-using Stage03_9;
-using Stage03_10;
-
 namespace Parameter {
 	public class myParameter{
 
@@ -54,6 +21,9 @@ namespace Parameter {
 		//Singleton
 		
 		private const float default_frame_speed = 0.5f;
+
+		// Stages in all: the rows of the save tables.
+		public const int MAX_STAGE = 30;
 		
 		//For Singleton
 		private static readonly Lazy<myParameter> LazyInstance = new Lazy<myParameter>(() => new myParameter());

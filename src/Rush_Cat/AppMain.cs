@@ -12,7 +12,6 @@ using Sce.PlayStation.HighLevel.GameEngine2D.Base.Math;
 using Sce.PlayStation.HighLevel.Physics2D;
 using Sce.PlayStation.HighLevel.UI;
 
-using CalHelper;
 using Field_SupportLib;
 
 using Physics;

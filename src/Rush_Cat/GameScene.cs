@@ -886,7 +886,7 @@ namespace Rush_Cat
 
             //画像関係----------------------------------------
             //地形画像の登録
-            for (uint i = 0; i < (uint)Ground.GroundType.MAX; i++) {
+            for (uint i = 0; i < (uint)Ground.GroundType.END; i++) {
                 _TerrainTextureInfo.Add(
                     new TextureInfo (
                         Parameter.myParameter.parameter.get_Terrain_File_String(i)
@@ -894,7 +894,7 @@ namespace Rush_Cat
                 );
             }
             //背景画像の登録
-            for (uint i = 0; i < (uint)Background.BackgroundType.MAX; i++) {
+            for (uint i = 0; i < (uint)Background.BackgroundType.END; i++) {
                 _BackgroundTextureInfo.Add(
                     new TextureInfo(
                         Parameter.myParameter.parameter.get_Ground_File_String(i)
@@ -902,7 +902,7 @@ namespace Rush_Cat
                 );
             }
             //遠景画像の登録
-            for (uint i = 0; i < (uint)BackGroundObject.BackType.MAX; i++) {
+            for (uint i = 0; i < (uint)BackGroundObject.BackGroundObjectType.END; i++) {
                 _BackTextureInfo.Add(
                     new TextureInfo(
                         Parameter.myParameter.parameter.get_Back_File_String(i)
@@ -910,7 +910,7 @@ namespace Rush_Cat
                 );
             }
             //アイテム画像の登録
-            for (uint i = 0; i < (uint)Item.ItemType.MAX; i++) {
+            for (uint i = 0; i < (uint)Item.ItemType.END; i++) {
                 _ItemTextureInfo.Add(
                     new TextureInfo(
                         Parameter.myParameter.parameter.get_File_String(i)
@@ -918,7 +918,7 @@ namespace Rush_Cat
                 );
             }
             //パーティクル画像登録
-            for (uint i = 0; i < (uint)Star_Particle.ParticleType.MAX; i++) {
+            for (uint i = 0; i < (uint)Star_Particle.ParticleType.END; i++) {
                 _ParticleTextureInfo.Add(
                     new TextureInfo(
                         Parameter.myParameter.parameter.get_Particle_File_String(i)

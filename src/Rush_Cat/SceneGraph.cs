@@ -7,6 +7,7 @@ using Sce.PlayStation.HighLevel.GameEngine2D;
 using Sce.PlayStation.HighLevel.GameEngine2D.Base;
 using Sce.PlayStation.HighLevel.UI;
 using Sce.PlayStation.HighLevel.GameEngine2D.Collision;
+using Scene = Sce.PlayStation.HighLevel.GameEngine2D.Scene;
 
 namespace Rush_Cat
 {
@@ -84,7 +85,7 @@ namespace Rush_Cat
 
             // Clears touches left over from the previous scene, so the tap that opened this screen
             // does not skip it on the first update.
-            Input.Touch.GetData(0).Clear();
+            Touch.GetData(0).Clear();
 
 
 
@@ -108,7 +109,7 @@ namespace Rush_Cat
         public override void Update(float dt)
         {
             base.Update(dt);
-            TouchData[] td = Input.Touch.GetData(0).ToArray();
+            TouchData[] td = Touch.GetData(0).ToArray();
 
             if(_stage == SCENE_GRAPH.GAME_START)
             {

@@ -244,6 +244,8 @@ namespace rush_cat
 							Page.AddChildLast(StageNum[j]); 
 						}
 					}
+					// Each world's button goes on that world's page, above its stages.
+					StagePanel.GetPage(i).AddChildLast(SceneButton[i]);
 				}
 			}
 			
