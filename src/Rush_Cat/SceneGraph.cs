@@ -93,6 +93,15 @@ namespace Rush_Cat
         }
 
 
+        public override void OnEnter()
+        {
+            base.OnEnter();
+            // The stage that leaves before the all-clear picture stops the music set up above,
+            // so it starts again once the picture is shown.
+            if (_stage == SCENE_GRAPH.ALL_CLEAR)
+                Parameter.myParameter.parameter.BGM_Play();
+        }
+
         public override void OnExit()
         {
             base.OnExit();

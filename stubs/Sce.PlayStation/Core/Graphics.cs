@@ -70,10 +70,7 @@ namespace Sce.PlayStation.Core.Graphics
 
 	public class ShaderProgram : IDisposable
 	{
-		public ShaderProgram(string fileName)
-		{
-			Device.RequireFile(fileName);
-		}
+		public ShaderProgram(string fileName) {}
 
 		public void SetUniformValue(int index, ref Matrix4 value) {}
 		public void SetUniformValue(int index, ref Vector3 value) {}

@@ -27,10 +27,12 @@ namespace Sce.PlayStation.HighLevel.GameEngine2D
 		public DrawHelpers DrawHelpers { get; private set; }
 		public Scene CurrentScene { get; private set; }
 
-		/// <summary>Also makes sure the device's writable folder /Documents exists.</summary>
+		/// <summary>Starts the engine with no scene and nothing scheduled, and makes sure the
+		/// device's writable folder /Documents exists.</summary>
 		public static void Initialize(uint spritesCapacity, uint drawHelpersCapacity)
 		{
 			Directory.CreateDirectory("/Documents");
+			Scheduler.Instance = new Scheduler();
 			Instance = new Director();
 			Instance.GL = new GLState { Context = new GraphicsContext() };
 			Instance.DrawHelpers = new DrawHelpers();

@@ -14,7 +14,7 @@ namespace Sce.PlayStation.HighLevel.GameEngine2D
 			public bool Removed;
 		}
 
-		public static readonly Scheduler Instance = new Scheduler();
+		public static Scheduler Instance { get; internal set; }
 
 		readonly List<Entry> order = new List<Entry>();
 		readonly Dictionary<Node, List<Entry>> byNode = new Dictionary<Node, List<Entry>>();

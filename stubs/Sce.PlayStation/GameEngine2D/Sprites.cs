@@ -158,11 +158,6 @@ namespace Sce.PlayStation.HighLevel.GameEngine2D.Base.Math
 {
 	public class RandGenerator
 	{
-		readonly Random random;
-
-		public RandGenerator(int seed)
-		{
-			random = new Random(seed);
-		}
+		public RandGenerator(int seed) {}
 	}
 }

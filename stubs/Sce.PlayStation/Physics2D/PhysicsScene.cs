@@ -217,17 +217,22 @@ namespace Sce.PlayStation.HighLevel.Physics2D
 			for (int i = 0; i < numBody; i++)
 				shapes[i] = InScene(sceneBodies[i]) ? Shape(sceneBodies[i]) : null;
 
+			// Every pair with a dynamic or trigger body is checked once for contacts; the pairs of
+			// a dynamic body and a solid one are then pushed apart a few more times.
 			for (int pass = 0; pass < Iterations; pass++)
 			{
 				for (int a = 0; a < numBody; a++)
 				{
-					for (int b = a + 1; b < numBody; b++)
+					PhysicsBody bodyA = sceneBodies[a];
+					if (shapes[a] == null || (pass > 0 && !bodyA.IsDynamic))
+						continue;
+					for (int b = pass == 0 ? a + 1 : 0; b < numBody; b++)
 					{
-						PhysicsBody bodyA = sceneBodies[a], bodyB = sceneBodies[b];
-						bool solid = !bodyA.trigger && !bodyB.trigger && (bodyA.IsDynamic || bodyB.IsDynamic);
-						if (shapes[a] == null || shapes[b] == null || (pass > 0 && !solid))
+						PhysicsBody bodyB = sceneBodies[b];
+						if (b == a || shapes[b] == null)
 							continue;
-						if (!bodyA.IsDynamic && !bodyB.IsDynamic && !bodyA.trigger && !bodyB.trigger)
+						bool solid = !bodyA.trigger && !bodyB.trigger;
+						if (pass == 0 ? solid && !bodyA.IsDynamic && !bodyB.IsDynamic : !solid || (bodyB.IsDynamic && b < a))
 							continue;
 						Contact contact;
 						if (!Geometry.Collide(shapes[a], shapes[b], out contact))
