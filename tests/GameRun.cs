@@ -35,7 +35,12 @@ namespace Rush_Cat.Tests
 
 		public static Log Run(params string[] script)
 		{
-			var start = new ProcessStartInfo("dotnet", "Rush_Cat.dll")
+			return RunProgram("Rush_Cat.dll", script);
+		}
+
+		public static Log RunProgram(string program, string[] script)
+		{
+			var start = new ProcessStartInfo("dotnet", program)
 			{
 				WorkingDirectory = AppContext.BaseDirectory,
 				RedirectStandardInput = true,

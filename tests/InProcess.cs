@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using Sce.PlayStation.Core.Environment;
 using Sce.PlayStation.Core.Input;
 using Sce.PlayStation.HighLevel.GameEngine2D;
 using Sce.PlayStation.HighLevel.UI;
@@ -37,6 +38,22 @@ namespace Rush_Cat.Tests
 				UISystem.Update(new List<TouchData>(touches));
 				UISystem.Render();
 			}
+		}
+
+		/// <summary>What is on the screen now, through the device script's dump.</summary>
+		public string[] Dump()
+		{
+			System.Console.SetIn(new StringReader("dump\nwait 1\n"));
+			SystemEvents.CheckEvents();
+			List<string[]> dumps = Log.Dumps;
+			return dumps[dumps.Count - 1];
+		}
+
+		/// <summary>Writes the save and loads it, as the level select does.</summary>
+		public void LoadSave(string records)
+		{
+			GameRun.WriteSave(records);
+			myParameter.parameter._save_data.Load();
 		}
 
 		public void Frames(int count)
