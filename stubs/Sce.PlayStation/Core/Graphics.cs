@@ -7,8 +7,6 @@ namespace Sce.PlayStation.Core.Graphics
 {
 	public struct ImageRect
 	{
-		public int X;
-		public int Y;
 		public int Width;
 		public int Height;
 	}
@@ -24,7 +22,7 @@ namespace Sce.PlayStation.Core.Graphics
 		Float3,
 	}
 
-	public class GraphicsContext : IDisposable
+	public class GraphicsContext
 	{
 		public ImageRect GetViewport()
 		{
@@ -35,7 +33,6 @@ namespace Sce.PlayStation.Core.Graphics
 		public void SwapBuffers() {}
 		public void SetVertexBuffer(int index, VertexBuffer buffer) {}
 		public void DrawArrays(DrawMode mode, int first, int count) {}
-		public void Dispose() {}
 	}
 
 	public class Texture2D : IDisposable
@@ -55,8 +52,8 @@ namespace Sce.PlayStation.Core.Graphics
 			}
 		}
 
-		public int Width { get; private set; }
-		public int Height { get; private set; }
+		internal int Width { get; private set; }
+		internal int Height { get; private set; }
 
 		public void Dispose() {}
 	}
@@ -68,12 +65,11 @@ namespace Sce.PlayStation.Core.Graphics
 		public void Dispose() {}
 	}
 
-	public class ShaderProgram : IDisposable
+	public class ShaderProgram
 	{
 		public ShaderProgram(string fileName) {}
 
 		public void SetUniformValue(int index, ref Matrix4 value) {}
 		public void SetUniformValue(int index, ref Vector3 value) {}
-		public void Dispose() {}
 	}
 }

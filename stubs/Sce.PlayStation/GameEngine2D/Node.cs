@@ -15,7 +15,7 @@ namespace Sce.PlayStation.HighLevel.GameEngine2D
 		public Vector2 Pivot { get; set; }
 		public Vector2 Skew { get; set; }
 		public bool Visible { get; set; }
-		public Node Parent { get; private set; }
+		internal Node Parent { get; private set; }
 		public List<Node> Children { get; private set; }
 
 #pragma warning disable CS0067 // nothing is drawn, so nothing raises it

@@ -43,13 +43,11 @@ namespace Sce.PlayStation.HighLevel.GameEngine2D
 
 		public TextureInfo TextureInfo { get; set; }
 		public bool FlipU { get; set; }
-		public Vector4 Color { get; set; }
 		public BlendMode BlendMode { get; set; }
 
 		public SpriteBase()
 		{
 			Quad.S = new Vector2(1.0f, 1.0f);
-			Color = new Vector4(1.0f, 1.0f, 1.0f, 1.0f);
 		}
 
 		/// <summary>Centres the quad on the node's position.</summary>

@@ -75,7 +75,7 @@ namespace Sce.PlayStation.HighLevel.Physics2D
 		public float rotation;
 		public float angularVelocity;
 		public uint shapeIndex;
-		public float mass;
+		internal float mass;
 		public float colFriction = 0.3f;
 		public bool picking = true;
 		public bool sleep;
@@ -289,7 +289,7 @@ namespace Sce.PlayStation.HighLevel.Physics2D
 				return;
 			}
 			if (bodyA.IsDynamic)
-				PushOut(bodyA, bodyB, -n, contact.Depth);
+				PushOut(bodyA, bodyB, n * -1.0f, contact.Depth);
 			else
 				PushOut(bodyB, bodyA, n, contact.Depth);
 		}
@@ -399,7 +399,7 @@ namespace Sce.PlayStation.HighLevel.Physics2D
 			{
 				if (!PolygonCircle(b, a, out contact))
 					return false;
-				contact = new Contact { Normal = -contact.Normal, Depth = contact.Depth, PointA = contact.PointB, PointB = contact.PointA };
+				contact = new Contact { Normal = contact.Normal * -1.0f, Depth = contact.Depth, PointA = contact.PointB, PointB = contact.PointA };
 				return true;
 			}
 			return PolygonPolygon(a, b, out contact);
@@ -491,7 +491,7 @@ namespace Sce.PlayStation.HighLevel.Physics2D
 				}
 			}
 			if ((b.center - a.center).Dot(axis) < 0.0f)
-				axis = -axis;
+				axis = axis * -1.0f;
 			Vector2 pointB = b.corners[0];
 			foreach (Vector2 corner in b.corners)
 				if (corner.Dot(axis) < pointB.Dot(axis))

@@ -92,14 +92,14 @@ namespace Sce.PlayStation.HighLevel.UI
 		}
 
 		public string Name { get; set; }
-		public float X { get; private set; }
-		public float Y { get; private set; }
+		internal float X { get; private set; }
+		internal float Y { get; private set; }
 		public float Width { get; set; }
 		public float Height { get; set; }
 		public bool Visible { get; set; }
 		public float Alpha { get; set; }
 		public Anchors Anchors { get; set; }
-		public Widget Parent { get; private set; }
+		internal Widget Parent { get; private set; }
 
 		public event EventHandler<TouchEventArgs> TouchEventReceived;
 
