@@ -168,6 +168,15 @@ namespace Rush_Cat.Tests
 			Assert.NotNull(Log.Find(page, "Stage02 level_menu_00.png"));
 			Assert.NotNull(Log.Find(page, "StageNum02 number02.png"));
 			Assert.NotNull(Log.Find(page, "Stage03 level_menu_00b.png"));
+
+			// Clearing the last stage of world 1 opens world 2 and its button on the next start.
+			var game = new InProcess();
+			game.LoadSave(string.Concat(Enumerable.Repeat("100", 10)) + string.Concat(Enumerable.Repeat("000", 20)));
+			game.OpenScores(myParameter.STAGE_TYPE.STAGE1_10, new Stage01_10_Clear_Condition().get_clear_condition()[1], Kind.Clear);
+			TapMenu(game);
+			string[] world2 = GameRun.Run("wait 20", GameRun.TapStart, "wait 3", GameRun.SwipeLeft, "wait 7", "dump").Dumps[0];
+			Assert.NotNull(Log.Find(world2, "Stage11 level_menu_00.png"));
+			Assert.NotNull(Log.Find(world2, "buttonPlay level_menu_00.png"));
 		}
 
 		[Fact]
