@@ -43,7 +43,8 @@ namespace Sce.PlayStation
 			return path;
 		}
 
-		/// <summary>Opens a file of the program, throwing FileNotFoundException as the device does.</summary>
+		/// <summary>Where a file the program names lies here; a missing file throws
+		/// FileNotFoundException, as on the device.</summary>
 		public static string RequireFile(string path)
 		{
 			string mapped = MapPath(path);

@@ -72,10 +72,10 @@ namespace Sce.PlayStation.HighLevel.UI
 				Panel root = scene.RootWidget;
 				if (touch.Status == TouchStatus.Down)
 				{
-					swipePanel = root.PagePanelAt(x, y);
+					swipePanel = root.WidgetAt(x, y, widget => widget is PagePanel) as PagePanel;
 					swipeX = x;
 					swipeY = y;
-					Widget target = root.HitTest(x, y);
+					Widget target = root.WidgetAt(x, y, widget => widget.AnswersTouches);
 					if (target != null)
 						target.Touch();
 				}

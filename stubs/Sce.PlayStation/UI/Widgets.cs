@@ -137,37 +137,25 @@ namespace Sce.PlayStation.HighLevel.UI
 			get { return children.ToArray(); }
 		}
 
-		/// <summary>The top-most shown widget at (x, y), in the parent's pixels, that has touch
-		/// handlers.</summary>
-		internal Widget HitTest(float x, float y)
+		/// <summary>The top-most shown widget at (x, y), in the parent's pixels, that is wanted.</summary>
+		internal Widget WidgetAt(float x, float y, Func<Widget, bool> wanted)
 		{
 			if (!Shown)
 				return null;
 			var inner = new List<Widget>(ShownChildren);
 			for (int i = inner.Count - 1; i >= 0; i--)
 			{
-				Widget hit = inner[i].HitTest(x - X, y - Y);
+				Widget hit = inner[i].WidgetAt(x - X, y - Y, wanted);
 				if (hit != null)
 					return hit;
 			}
 			bool inside = x >= X && x < X + Width && y >= Y && y < Y + Height;
-			return inside && TouchEventReceived != null ? this : null;
+			return inside && wanted(this) ? this : null;
 		}
 
-		/// <summary>The top-most shown page panel at (x, y), in the parent's pixels.</summary>
-		internal PagePanel PagePanelAt(float x, float y)
+		internal bool AnswersTouches
 		{
-			if (!Shown)
-				return null;
-			var inner = new List<Widget>(ShownChildren);
-			for (int i = inner.Count - 1; i >= 0; i--)
-			{
-				PagePanel hit = inner[i].PagePanelAt(x - X, y - Y);
-				if (hit != null)
-					return hit;
-			}
-			bool inside = x >= X && x < X + Width && y >= Y && y < Y + Height;
-			return inside ? this as PagePanel : null;
+			get { return TouchEventReceived != null; }
 		}
 
 		internal void Touch()
