@@ -11,8 +11,10 @@ namespace Rush_Cat.Tests
 		public void MainMenuStartOpensTheLevelSelectAndTutorialTheTutorial()
 		{
 			GameRun.DeleteSave();
-			Log start = GameRun.Run("wait 20", GameRun.TapStart, "wait 3", "dump");
-			Assert.True(start.FrameOf("sound MenuSelect.wav") > 0);
+			// A finger dragged across Tutorial and Start opens neither: only a touch going down does.
+			Log start = GameRun.Run("wait 20", "swipe 0.45 0.4 -0.15 0.4", "wait 7", GameRun.TapStart, "wait 3", "dump");
+			Assert.Equal(1, start.Count("sound MenuSelect.wav"));
+			Assert.Equal(1, start.Count("ui scene rush_cat.level_menu"));
 			Assert.True(start.FrameOf("ui scene rush_cat.level_menu") >= start.FrameOf("sound MenuSelect.wav"));
 			Assert.NotNull(Log.Find(start.Dumps[0], "StagePanel page 0 of 3"));
 
@@ -26,13 +28,14 @@ namespace Rush_Cat.Tests
 		public void TutorialSwipesThroughItsNinePagesAndBackReturnsToTheMenu()
 		{
 			Log log = GameRun.Run("wait 20", GameRun.TapTutorial, "wait 3", "dump",
-				GameRun.SwipeLeft, "wait 7", "dump", GameRun.SwipeLeft, "wait 7", GameRun.SwipeRight, "wait 7", "dump",
+				GameRun.SwipeLeft, "wait 7", "dump", "swipe 0.3 0.4 -0.45 0.4", "wait 7", GameRun.SwipeRight, "wait 7", "dump",
 				GameRun.SwipeRight, "wait 7", GameRun.SwipeRight, "wait 7", "dump",
 				GameRun.TapBack, "wait 3", "dump");
 
 			Assert.NotNull(Log.Find(log.Dumps[0], "TutorialPage page 0 of 9"));
 			Assert.NotNull(Log.Find(log.Dumps[0], "page00 page0.png"));
 			Assert.NotNull(Log.Find(log.Dumps[1], "page01 page1.png"));
+			// The second swipe ends over the back button, turns the page and stays in the tutorial.
 			Assert.NotNull(Log.Find(log.Dumps[2], "page01 page1.png"));
 			Assert.NotNull(Log.Find(log.Dumps[3], "page00 page0.png"));
 			Assert.Equal(2, log.Count("ui scene rush_cat.menu_scene"));

@@ -884,9 +884,9 @@ namespace Parameter {
 
 		public void Change_Sound_Play(SOUND_PATH sound_index)
 		{
-			// A new player is created on every call and the previous one is not stopped or
-			// disposed here, so overlapping effects can play together; only the latest player is
-			// reachable by Sound_Stop.
+			// A new player is created on every call; the previous one is disposed first, so only
+			// the latest player is alive and reachable by Sound_Stop.
+			_soundPlayer.Dispose();
 			_soundPlayer = _AllSound[(int)sound_index].CreatePlayer();
 			_soundPlayer.Play();
 		}

@@ -336,7 +336,7 @@ namespace Rush_Cat
 
             // item_array rows hold X key, Y position and item type as strings, and must be sorted
             // by X because only next_item is checked.
-            if (tmp_x == Convert.ToInt32(item_array[next_item, 0])) {//スクロール一ピクセルごとにテキストに記述されたX座標とアイテム座標Xが一致したら
+            if (next_item < item_array.GetLength(0) && tmp_x == Convert.ToInt32(item_array[next_item, 0])) {//スクロール一ピクセルごとにテキストに記述されたX座標とアイテム座標Xが一致したら
                 
                 // New items always spawn at X = 140, just off the right of the view.
                 Vector2 item_pos = new Vector2(140, float.Parse(item_array[next_item, 1]));
@@ -361,14 +361,12 @@ namespace Rush_Cat
                     }
                 }
 
-                // next_item stops at the last row, so after the final row it stays there and is
-                // only matched again if tmp_x equals that X.
-                if (next_item + 1 < item_array.GetLength(0))
-                    next_item ++;
+                // After the final row next_item runs past the table, so no row is matched again.
+                next_item ++;
             }
 
             // back_obj_array rows add a fourth column, the scale passed to BackInit.
-            if (tmp_x == Convert.ToInt32(back_obj_array[next_background_object, 0])) {
+            if (next_background_object < back_obj_array.GetLength(0) && tmp_x == Convert.ToInt32(back_obj_array[next_background_object, 0])) {
 
                 float max_backobj = Parameter.myParameter.parameter.get_BackGroundObject_Num();
                 for (int backobj_index = 0; backobj_index < max_backobj; backobj_index++) {
@@ -383,8 +381,7 @@ namespace Rush_Cat
                         
                         // Unlike items, the scenery index only advances when a free slot was
                         // found, so a full pool retries this row while tmp_x still matches.
-                        if (next_background_object + 1 < back_obj_array.GetLength(0))
-                            next_background_object++;
+                        next_background_object++;
                         break;
                     }
                 }

@@ -125,9 +125,9 @@ namespace Rush_Cat
                 //ゲーム初期化(パラメータ初期化)
                 Parameter.myParameter.Instance.myParameterInit();
                 // GAME_START never shows its picture. On the first update the settings are reset
-                // and the menu replaces this scene, and this happens before the tap or timer check
-                // runs.
+                // and the menu replaces this scene; the tap or timer check below is not run.
                 Sce.PlayStation.HighLevel.GameEngine2D.Director.Instance.ReplaceScene(new SelectScene(0,SelectScene.SceneSelect.MENU_SCENE));
+                return;
             }
             // 2秒たっているか、画面がタップされたら次のシーンに変更する。
             if ((td.Length > 0) && td[0].Status == TouchStatus.Down ||

@@ -23,6 +23,7 @@ namespace rush_cat
 			// イベント
 			// ------------------------
 			ImageBox_1.TouchEventReceived += (sender, e) => {
+				if (e.TouchEvents.PrimaryTouchEvent.Type != TouchEventType.Down) return;
 				// The click sound is started before the scene is replaced, so it is requested
 				// while this scene is still current.
 				Parameter.myParameter.parameter.Change_Sound_Play(Parameter.myParameter.SOUND_PATH.MENU_CLICK);

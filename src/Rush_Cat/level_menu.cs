@@ -94,16 +94,19 @@ namespace rush_cat
 				// and does not depend on the loop variable.
 				if(i == 0)
 					SceneButton [i].TouchEventReceived += delegate(object sender, TouchEventArgs e) {
+						if (e.TouchEvents.PrimaryTouchEvent.Type != TouchEventType.Down) return;
 						Parameter.myParameter.parameter.Change_Sound_Play (Parameter.myParameter.SOUND_PATH.MENU_CLICK);
 						Director.Instance.ReplaceScene(new SceneGraph (SceneGraph.SCENE_GRAPH.STAGE1) );
 					};
 				else if(i == 1)
 					SceneButton [i].TouchEventReceived += delegate(object sender, TouchEventArgs e) {
+						if (e.TouchEvents.PrimaryTouchEvent.Type != TouchEventType.Down) return;
 						Parameter.myParameter.parameter.Change_Sound_Play (Parameter.myParameter.SOUND_PATH.MENU_CLICK);
 						Director.Instance.ReplaceScene( new SceneGraph (SceneGraph.SCENE_GRAPH.STAGE2 ));
 					};
 				else if(i == 2)
 					SceneButton [i].TouchEventReceived += delegate(object sender, TouchEventArgs e) {
+						if (e.TouchEvents.PrimaryTouchEvent.Type != TouchEventType.Down) return;
 						Parameter.myParameter.parameter.Change_Sound_Play (Parameter.myParameter.SOUND_PATH.MENU_CLICK);
 						Director.Instance.ReplaceScene( new SceneGraph (SceneGraph.SCENE_GRAPH.STAGE3 ));
 					};
@@ -145,6 +148,7 @@ namespace rush_cat
 				// A touch plays the click, saves the chosen stage type and covers the screen with
 				// that world's loading picture. It does not change the scene here.
 				Stage_image.TouchEventReceived += delegate(object sender, TouchEventArgs e) {
+					if (e.TouchEvents.PrimaryTouchEvent.Type != TouchEventType.Down) return;
 					Parameter.myParameter.parameter.Change_Sound_Play (Parameter.myParameter.SOUND_PATH.MENU_CLICK);
 					// The stage type must be stored before anything else reads it for the chosen
 					// stage.
@@ -169,6 +173,7 @@ namespace rush_cat
 				// Same body as the Stage_image handler. Keep the two in step when either one
 				// changes.
 				Num_image.TouchEventReceived += delegate(object sender, TouchEventArgs e) {
+					if (e.TouchEvents.PrimaryTouchEvent.Type != TouchEventType.Down) return;
 					Parameter.myParameter.parameter.Change_Sound_Play (Parameter.myParameter.SOUND_PATH.MENU_CLICK);
 					Parameter.myParameter.Instance.set_stage_type (_stage_type);
 					
@@ -254,6 +259,7 @@ namespace rush_cat
 			StagePanel.ScrollTo (index, true);
 			
 			back.TouchEventReceived += delegate(object sender, TouchEventArgs e) {
+					if (e.TouchEvents.PrimaryTouchEvent.Type != TouchEventType.Down) return;
 					// Leaves for the main menu via SelectScene, with the arguments 0 and
 					// MENU_SCENE.
 					Director.Instance.ReplaceScene( new SelectScene (0, SelectScene.SceneSelect.MENU_SCENE));

@@ -15,6 +15,7 @@ namespace rush_cat
             //Tutorialの読み込み
             Tutorial.TouchEventReceived += (sender, e) =>
             {
+                if (e.TouchEvents.PrimaryTouchEvent.Type != TouchEventType.Down) return;
                 // The click sound is started before the scene is replaced, so the sound plays as
                 // the next scene opens.
                 Parameter.myParameter.parameter.Change_Sound_Play(Parameter.myParameter.SOUND_PATH.MENU_CLICK);
@@ -25,6 +26,7 @@ namespace rush_cat
             //Startの読み込み
             Start.TouchEventReceived += (sender, e) =>
             {
+                if (e.TouchEvents.PrimaryTouchEvent.Type != TouchEventType.Down) return;
                 // Same flow as Tutorial; only the SceneSelect value decides which screen
                 // SelectScene opens.
                 Parameter.myParameter.parameter.Change_Sound_Play(Parameter.myParameter.SOUND_PATH.MENU_CLICK);

@@ -97,6 +97,7 @@ namespace rush_cat
             // first; a pause or a failing score saves nothing.
             this.menu_button.TouchEventReceived += (object sender, TouchEventArgs e) =>
               {
+                  if (e.TouchEvents.PrimaryTouchEvent.Type != TouchEventType.Down) return;
                   //ハイスコア
                   if(_clearFlag == CLEAR_OR_PAUSE.Clear && _score >= clear_condition[1])
                   {
@@ -126,6 +127,7 @@ namespace rush_cat
             // picture for the stage group before GameScene is built.
             this.restart_button.TouchEventReceived += (object sender, TouchEventArgs e) =>
               {
+                  if (e.TouchEvents.PrimaryTouchEvent.Type != TouchEventType.Down) return;
                   //ハイスコア
                   if(_clearFlag == CLEAR_OR_PAUSE.Clear && _score >= clear_condition[1])
                   {
@@ -164,6 +166,7 @@ namespace rush_cat
                 // Director.
                 this.pass_button.TouchEventReceived += (object sender, TouchEventArgs e) =>
                   {
+                      if (e.TouchEvents.PrimaryTouchEvent.Type != TouchEventType.Down) return;
                       Parameter.myParameter.parameter.Change_Sound_Play(Parameter.myParameter.SOUND_PATH.MENU_CLICK);
                       Parameter.myParameter.parameter.BGM_Play();
                       Director.Instance.CurrentScene.Name = "Game_Scene";
@@ -209,6 +212,7 @@ namespace rush_cat
                     {
                         this.next_button.TouchEventReceived += (object sender, TouchEventArgs e) =>
                         {
+                            if (e.TouchEvents.PrimaryTouchEvent.Type != TouchEventType.Down) return;
                             // Several taps could arrive before OnUpdate switches scenes. The flag
                             // makes sure the stage advances only once.
                             if (!next_stage_flag)
@@ -243,6 +247,7 @@ namespace rush_cat
                         // loading delay.
                         this.next_button.TouchEventReceived += (object sender, TouchEventArgs e) =>
                         {
+                            if (e.TouchEvents.PrimaryTouchEvent.Type != TouchEventType.Down) return;
                             Parameter.myParameter.parameter._save_data.set_save_data(_status, _stage, _score);
                             Parameter.myParameter.parameter._save_data.Save();
 

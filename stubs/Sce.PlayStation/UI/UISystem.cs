@@ -59,8 +59,8 @@ namespace Sce.PlayStation.HighLevel.UI
 			newScene.Show();
 		}
 
-		/// <summary>A touch going down goes to the top-most shown widget under it that has touch
-		/// handlers; a touch that went down on a page panel and moved across it turns the page.</summary>
+		/// <summary>Each touch, with its type, goes to the top-most shown widget under it that has
+		/// touch handlers; a touch that went down on a page panel and moved across it turns the page.</summary>
 		public static void Update(List<TouchData> touches)
 		{
 			if (scene == null)
@@ -70,14 +70,12 @@ namespace Sce.PlayStation.HighLevel.UI
 				float x = (touch.X + 0.5f) * scene.DesignWidth;
 				float y = (touch.Y + 0.5f) * scene.DesignHeight;
 				Panel root = scene.RootWidget;
+				Widget target = root.WidgetAt(x, y, widget => widget.AnswersTouches);
 				if (touch.Status == TouchStatus.Down)
 				{
 					swipePanel = root.WidgetAt(x, y, widget => widget is PagePanel) as PagePanel;
 					swipeX = x;
 					swipeY = y;
-					Widget target = root.WidgetAt(x, y, widget => widget.AnswersTouches);
-					if (target != null)
-						target.Touch();
 				}
 				else if (touch.Status == TouchStatus.Up && swipePanel != null)
 				{
@@ -86,6 +84,9 @@ namespace Sce.PlayStation.HighLevel.UI
 						swipePanel.Swipe(dx);
 					swipePanel = null;
 				}
+				if (target != null)
+					target.Touch(touch.Status == TouchStatus.Down ? TouchEventType.Down
+						: touch.Status == TouchStatus.Up ? TouchEventType.Up : TouchEventType.Move);
 			}
 			if (scene != null)
 				scene.Tick(Device.FrameTime);

@@ -79,7 +79,27 @@ namespace Sce.PlayStation.HighLevel.UI
 		}
 	}
 
-	public class TouchEventArgs : EventArgs {}
+	public enum TouchEventType
+	{
+		Down,
+		Move,
+		Up,
+	}
+
+	public class TouchEvent
+	{
+		public TouchEventType Type { get; internal set; }
+	}
+
+	public class TouchEventCollection
+	{
+		public TouchEvent PrimaryTouchEvent { get; internal set; }
+	}
+
+	public class TouchEventArgs : EventArgs
+	{
+		public TouchEventCollection TouchEvents { get; internal set; }
+	}
 
 	public class Widget : IDisposable
 	{
@@ -158,9 +178,10 @@ namespace Sce.PlayStation.HighLevel.UI
 			get { return TouchEventReceived != null; }
 		}
 
-		internal void Touch()
+		internal void Touch(TouchEventType type)
 		{
-			TouchEventReceived(this, new TouchEventArgs());
+			var touch = new TouchEvent { Type = type };
+			TouchEventReceived(this, new TouchEventArgs { TouchEvents = new TouchEventCollection { PrimaryTouchEvent = touch } });
 		}
 
 		internal virtual string Describe()
