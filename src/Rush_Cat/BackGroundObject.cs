@@ -39,7 +39,7 @@ namespace Rush_Cat
         public BackGroundObject(Vector2 _position ,  float scale_size , TextureInfo _textureInfo)
         {
             // The position is given in physics units and converted to pixels with the factor 50.
-            Position = _position * 50;
+            Position = _position * RushCatPhysics.PtoM;
             TextureInfo = _textureInfo;
             // The constructor scale is the texture size times scale_size; BackInit doubles it, so
             // the same object can change size when reused.
@@ -54,7 +54,7 @@ namespace Rush_Cat
         /// </summary>
         public void BackInit(uint type, Vector2 _position, float scale_size, TextureInfo _textureInfo)
         {
-            Position = _position * 50;
+            Position = _position * RushCatPhysics.PtoM;
             TextureInfo = _textureInfo;
             Scale = TextureInfo.TextureSizef * scale_size * 2;
             Visible = true;
@@ -65,7 +65,7 @@ namespace Rush_Cat
             frame_speed = Parameter.myParameter.parameter.get_frame_speed();
             // Hidden objects stay still, so parked ones do not drift off.
             if(Visible)
-                Move(-frame_speed*50);
+                Move(-frame_speed*RushCatPhysics.PtoM);
         }
         public void Move(float move)
         {

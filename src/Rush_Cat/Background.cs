@@ -31,7 +31,7 @@ namespace Rush_Cat
             Vector2 background_size = Parameter.myParameter.parameter.get_background_size();
             // The background size is in physics units; times 50 gives pixels, and the extra factor
             // of 2 matches the other sprites.
-            Scale = background_size * 50 * 2;
+            Scale = background_size * RushCatPhysics.PtoM * 2;
             Pivot = new Vector2(0.5f, 0.5f);
             // Registers Update every frame even though it does nothing, so scrolling is driven
             // from outside.

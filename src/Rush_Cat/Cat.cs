@@ -31,7 +31,7 @@ namespace Rush_Cat
 			Vector2 resize_cat = new Vector2(cat_scale, cat_scale);
 			// Scene units are physics units times 50, as in Update. A character size of 1 gives
 			// 1*50*2*1.5 = 150.
-			Scale = resize_cat*50*2*1.5f;
+			Scale = resize_cat*RushCatPhysics.PtoM*2*1.5f;
 			Pivot = new Vector2(0.5f,0.5f);
 			// Init TextureTile Index
 			TileIndex2D = new Vector2i(0,3);
@@ -48,7 +48,7 @@ namespace Rush_Cat
 		}
 		public void Change_to_cup(){
 			Vector2 resize_cup = new Vector2(5f,5f);
-			Scale = resize_cup * 50 * 2;
+			Scale = resize_cup * RushCatPhysics.PtoM * 2;
 			
 			_status = CatStatus.Cup_Running;
 		}
@@ -57,7 +57,7 @@ namespace Rush_Cat
 			
 			float cat_scale = (float)Parameter.myParameter.parameter.get_character_size();
 			Vector2 resize_cat = new Vector2(cat_scale, cat_scale);
-			Scale =  resize_cat * 50 * 2 * 1.5f;
+			Scale =  resize_cat * RushCatPhysics.PtoM * 2 * 1.5f;
 			
 			
 			
@@ -109,7 +109,7 @@ namespace Rush_Cat
 			_physicsBody.position.X = 40.0f;
 			_physicsBody.sleep = false;
 			
-			Position = _physicsBody.Position*50;
+			Position = _physicsBody.Position*RushCatPhysics.PtoM;
 		}
 		
 		private void ClampBoundingBox()
@@ -118,10 +118,10 @@ namespace Rush_Cat
 			// units.
 			var _aabbMin = 
 						new Vector2(Position.X - Scale.X / 2, 
-				                    Position.Y - Scale.Y / 2) / 50;
+				                    Position.Y - Scale.Y / 2) / RushCatPhysics.PtoM;
 			var _aabbMax = 
 						new Vector2(Position.X + Scale.X / 2, 
-				                    Position.Y + Scale.Y / 2) / 50;
+				                    Position.Y + Scale.Y / 2) / RushCatPhysics.PtoM;
 			
 			_physicsBody.AabbMin = _aabbMin;
 			_physicsBody.AabbMax = _aabbMax;
@@ -134,11 +134,11 @@ namespace Rush_Cat
 		public void resize(float resize,CatStatus _cat_status){
 			if(_cat_status == CatStatus.Cat_Zoom){
 				Vector2 changescale = new Vector2(resize,resize);
-				Scale = changescale * 50 * 2;
+				Scale = changescale * RushCatPhysics.PtoM * 2;
 			}
 			if(_cat_status == CatStatus.Normal_Running){
 				Vector2 changescale = new Vector2(resize,resize);
-				Scale = changescale * 50 * 2 * 1.5f;
+				Scale = changescale * RushCatPhysics.PtoM * 2 * 1.5f;
 			}
 		}
 		

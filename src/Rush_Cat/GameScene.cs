@@ -174,7 +174,7 @@ namespace Rush_Cat
                         Vector2 min = _rushcatPhysics.SceneBodies[i].AabbMin;
                         Vector2 max = _rushcatPhysics.SceneBodies[i].AabbMax;
 
-                        Director.Instance.DrawHelpers.DrawBounds2(new Bounds2(min * 50.0f, max * 50.0f));
+                        Director.Instance.DrawHelpers.DrawBounds2(new Bounds2(min * RushCatPhysics.PtoM, max * RushCatPhysics.PtoM));
                     }
                 };
             }
@@ -225,13 +225,13 @@ namespace Rush_Cat
 
             // Scene coordinates are physics units scaled by 50 to pixels; e.g. an eye at (100, 60)
             // centres the camera at (5000, 3000).
-            Camera2D.Center = eye_pos*50.0f;
+            Camera2D.Center = eye_pos*RushCatPhysics.PtoM;
 
             float renderingScale = Parameter.myParameter.parameter.get_rendering_scale();
             Vector2 cameraCenter = Camera2D.Y() - Camera2D.X() + new Vector2(65 * renderingScale / 2.0f, -65 * renderingScale / 2.0f);
 
             //クリックポイントからキャラクターの位置
-            UI_click = Camera2D.Center / 50.0f - click_pos;
+            UI_click = Camera2D.Center / RushCatPhysics.PtoM - click_pos;
             // A touch inside this box (X 35 to 60, Y -30 to -15 from the centre) counts as the
             // pause button; the Director is paused before the UI scene is swapped in, and Name is
             // blanked as it is on the clear path.
@@ -257,11 +257,11 @@ namespace Rush_Cat
             }
             //背景の移動
             for (int back_index = 0; back_index < background_num; back_index++) {
-                _background[back_index].Move(-frame_speed * 50f);
+                _background[back_index].Move(-frame_speed * RushCatPhysics.PtoM);
                 // A background panel that has scrolled 2500 px left jumps ahead by the width of
                 // all panels, so background_num panels tile endlessly.
                 if(_background[back_index].Position.X <= -2500f){
-                    _background[back_index].Move(background_size * 50f * background_num);
+                    _background[back_index].Move(background_size * RushCatPhysics.PtoM * background_num);
                 }
             }
             //アイテムの移動
@@ -687,7 +687,7 @@ namespace Rush_Cat
                                         + " Eagle: " + item_number[5]
             ;
             Vector2 PositionY = new Vector2(-10f, 30f);
-            info.Position = (_rushcatPhysics.sceneBodies[character_index].Position + PositionY) * 50;
+            info.Position = (_rushcatPhysics.sceneBodies[character_index].Position + PositionY) * RushCatPhysics.PtoM;
             info.Text = _rushcatPhysics.sceneName + "  Score =  " + Parameter.myParameter.parameter.get_item_get().ToString();
         }
         /// <summary>アイテムの効果タイム検出</summary>
@@ -931,7 +931,7 @@ namespace Rush_Cat
             for (int i = 0; i < background_num; i++) {
                 // Background panels start at X 47 and step 96 units apart (×50 to pixels), one
                 // unit overlapped to hide seams.
-                _background[i] = new Background(_backgroundtype, new Vector2(48.0f + i * 96.0f - 1.0f, 42.0f) * 50.0f, _BackgroundTextureInfo[(int)_backgroundtype]);
+                _background[i] = new Background(_backgroundtype, new Vector2(48.0f + i * 96.0f - 1.0f, 42.0f) * RushCatPhysics.PtoM, _BackgroundTextureInfo[(int)_backgroundtype]);
                 AddChild(_background[i]);
             }
             //地形生成

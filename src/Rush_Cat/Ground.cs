@@ -32,7 +32,7 @@ namespace Rush_Cat
             Vector2 ground_size = Parameter.myParameter.parameter.get_tile_size();
             // The tile size is in physics units; times 50 gives pixels, and the extra factor of 2
             // gives the same sprite scaling as Item and Background.
-            Scale = ground_size * 50 * 2;
+            Scale = ground_size * RushCatPhysics.PtoM * 2;
             Pivot = new Vector2(0.5f, 0.5f);
             Scheduler.Instance.ScheduleUpdateForTarget(this, 0, false);
         }
@@ -40,7 +40,7 @@ namespace Rush_Cat
         public override void Update(float dt)
         {
             // Follows the body each frame, so moving a tile body also moves its sprite.
-            Position = _physicsBody.Position * 50;
+            Position = _physicsBody.Position * RushCatPhysics.PtoM;
         }
 
         public override void OnExit()

@@ -42,7 +42,7 @@ namespace Rush_Cat
             // The size is looked up by the numeric type, so the enum values must keep the same
             // order as the size table.
             scale = Parameter.myParameter.parameter.get_All_size((int)_type);
-            Scale = scale * 50 * 2;
+            Scale = scale * RushCatPhysics.PtoM * 2;
             Pivot = new Vector2(0.5f, 0.5f);
             Scheduler.Instance.ScheduleUpdateForTarget(this, 0, false);
         }
@@ -50,7 +50,7 @@ namespace Rush_Cat
         public override void Update(float dt)
         {
             // Converts the body position from physics units to pixels each frame.
-            Position = _physicsBody.Position * 50;
+            Position = _physicsBody.Position * RushCatPhysics.PtoM;
         }
 
         /// <summary>
@@ -60,7 +60,7 @@ namespace Rush_Cat
         {
             Vector2 scale = new Vector2(0, 0);
             scale = Parameter.myParameter.parameter.get_All_size(new_index);
-            Scale = scale * 50 * 2;
+            Scale = scale * RushCatPhysics.PtoM * 2;
         }
         /// <summary>
         /// Only UFO_LIGHT changes the texture and scale; any other type just updates the stored
@@ -75,7 +75,7 @@ namespace Rush_Cat
                 TextureInfo = new TextureInfo(new Texture2D("/Application/Texture/RollingCat/UFO_light.png", false));
                 Vector2 ufolight_scale = new Vector2(0, 0);
                 ufolight_scale = Parameter.myParameter.parameter.get_UFO_Light_Size();
-                Scale = ufolight_scale * 50 * 2;
+                Scale = ufolight_scale * RushCatPhysics.PtoM * 2;
                 Pivot = new Vector2(0.5f, 0.5f);
 
             }

@@ -27,7 +27,7 @@ namespace Rush_Cat
 
         /// <summary>
         /// Scale between physics units and pixels; the sprite classes multiply body positions by
-        /// the same 50.
+        /// it.
         /// </summary>
         public const float PtoM = 50.0f;
         private const float BALLRADIUS = 17.5f;	//ボールの半径

@@ -69,9 +69,9 @@ namespace Rush_Cat
 		{
 			base.Update (dt);
 			// Move Distance
-			Position -= new Vector2(frame_speed*50,0);
+			Position -= new Vector2(frame_speed*RushCatPhysics.PtoM,0);
 			// Change Position
-			Position += new Vector2(FMath.Cos(particle_angle*3.1415927f/180)*particle_speed,FMath.Sin(particle_angle*3.1415927f/180)*particle_speed)*50;
+			Position += new Vector2(FMath.Cos(particle_angle*MathF.PI/180)*particle_speed,FMath.Sin(particle_angle*MathF.PI/180)*particle_speed)*RushCatPhysics.PtoM;
 			
 			particle_time+=frame_speed;
 			// Removal goes through the current scene's root node, so the particle must be a direct
