@@ -265,14 +265,14 @@ namespace Rush_Cat
                 }
             }
             //アイテムの移動
-            for (int item_index = 41; item_index < _rushcatPhysics.numBody; item_index++) {
-                if (_item[item_index - 41].Visible) { //アイテムがビジブルtrueならば
+            for (int item_index = (int)RushCatPhysics.BODIES.Item; item_index < _rushcatPhysics.numBody; item_index++) {
+                if (_item[item_index - (int)RushCatPhysics.BODIES.Item].Visible) { //アイテムがビジブルtrueならば
                     // Shape 8 (the eagle trolley) moves at frame_speed times the eagle speed
                     // factor instead of the plain scroll speed.
-                    if (_rushcatPhysics.sceneBodies[item_index].shapeIndex == 8) {//目玉トロッコの移動距離は変わらない
+                    if (_rushcatPhysics.sceneBodies[item_index].shapeIndex == (uint)Item.ItemType.EAGLE) {//目玉トロッコの移動距離は変わらない
                         _rushcatPhysics.sceneBodies[item_index].position.X -= (frame_speed * Parameter.myParameter.parameter.get_eagle_speed());
                     }
-                    else if(_rushcatPhysics.sceneBodies[item_index].shapeIndex == 9){
+                    else if(_rushcatPhysics.sceneBodies[item_index].shapeIndex == (uint)Item.ItemType.GOAL){
                         _rushcatPhysics.sceneBodies[item_index].position.X -= frame_speed;
 
                         if (_rushcatPhysics.sceneBodies[item_index].Position.X < _rushcatPhysics.sceneBodies[character_index].Position.X) {
@@ -282,7 +282,7 @@ namespace Rush_Cat
                                 // Clearing needs the score pickups (item_number[0]) to reach
                                 // clear_condition[1]; either way the same results menu opens after
                                 // the delay.
-                                if (item_number[0] >= clear_condition[1]) {
+                                if (item_number[(int)ITEM_FLAG.SCORE] >= clear_condition[1]) {
                                     Parameter.myParameter.parameter.Change_Sound_Play(Parameter.myParameter.SOUND_PATH.CLEAR);
                                 }
                                 else {
@@ -347,11 +347,11 @@ namespace Rush_Cat
                 {
                     if (!_item[item_count].Visible)
                     {
-                        _rushcatPhysics.sceneBodies[41 + item_count].position = item_pos;//弄ったオブジェクトの座標を入れる
-                        _rushcatPhysics.sceneBodies[41 + item_count].shapeIndex = (uint)item_type;
+                        _rushcatPhysics.sceneBodies[(int)RushCatPhysics.BODIES.Item + item_count].position = item_pos;//弄ったオブジェクトの座標を入れる
+                        _rushcatPhysics.sceneBodies[(int)RushCatPhysics.BODIES.Item + item_count].shapeIndex = (uint)item_type;
 
 
-                        _rushcatPhysics.sceneBodies[41 + item_count].rotation = PhysicsUtility.GetRadian(0.0f);
+                        _rushcatPhysics.sceneBodies[(int)RushCatPhysics.BODIES.Item + item_count].rotation = PhysicsUtility.GetRadian(0.0f);
                         _item[item_count].FlipU = (false);
 
                         _item[item_count].TextureInfo = _ItemTextureInfo[(int)item_type];
@@ -589,54 +589,54 @@ namespace Rush_Cat
 
             // At most one item is collected per frame because every branch breaks; while the eagle
             // or cup effect is on, no item can be picked up.
-            for (uint i = 41; i < _rushcatPhysics.numBody; i++) {
+            for (uint i = (uint)RushCatPhysics.BODIES.Item; i < _rushcatPhysics.numBody; i++) {
                 if (_rushcatPhysics.QueryContact((uint)character_index, i)) {
                     if (!eagle_flag && !cup_flag) {//目玉モード・コーヒーモードじゃない時
-                        if (_rushcatPhysics.sceneBodies[i].shapeIndex == 3) {//スコア
+                        if (_rushcatPhysics.sceneBodies[i].shapeIndex == (uint)Item.ItemType.SCORE) {//スコア
                             item_flag[(int)ITEM_FLAG.SCORE] = true;
 
                             DeleteObject(i);
-                            item_number[0]++;
-                            Parameter.myParameter.parameter.set_Score(item_number[0]);
+                            item_number[(int)ITEM_FLAG.SCORE]++;
+                            Parameter.myParameter.parameter.set_Score(item_number[(int)ITEM_FLAG.SCORE]);
 
                             for (int k = 0; k < 5; k++) {
                                 // Five star particles burst from the collected item; the _item
                                 // sprite is read after DeleteObject, but only its Position and
                                 // Scale, which the sprite keeps.
-                                _starParticle = new Star_Particle(Star_Particle.ParticleType.STAR, _ParticleTextureInfo[(int)Star_Particle.ParticleType.STAR], _item[i - 41].Position, _item[i - 41].Scale);
+                                _starParticle = new Star_Particle(Star_Particle.ParticleType.STAR, _ParticleTextureInfo[(int)Star_Particle.ParticleType.STAR], _item[i - (uint)RushCatPhysics.BODIES.Item].Position, _item[i - (uint)RushCatPhysics.BODIES.Item].Scale);
                                 AddChild(_starParticle);
                             }
                             break;
                         }
-                        if (_rushcatPhysics.sceneBodies[i].shapeIndex == 4) {//ジャンプ台
+                        if (_rushcatPhysics.sceneBodies[i].shapeIndex == (uint)Item.ItemType.JUMP) {//ジャンプ台
                             if (!zoom_flag) item_flag[(int)ITEM_FLAG.JUMP] = true;
 
                             DeleteObject(i);
-                            item_number[1]++;
+                            item_number[(int)ITEM_FLAG.JUMP]++;
                             break;
                         }
-                        if (_rushcatPhysics.sceneBodies[i].shapeIndex == 5) {//スピードアップ
+                        if (_rushcatPhysics.sceneBodies[i].shapeIndex == (uint)Item.ItemType.SPEED_UP) {//スピードアップ
                             if (!zoom_flag) item_flag[(int)ITEM_FLAG.SPEED_UP] = true;
                             
                             DeleteObject(i);
-                            item_number[2]++;
+                            item_number[(int)ITEM_FLAG.SPEED_UP]++;
                             break;
                         }
-                        if (_rushcatPhysics.sceneBodies[i].shapeIndex == 6) {//負担？
+                        if (_rushcatPhysics.sceneBodies[i].shapeIndex == (uint)Item.ItemType.GRAVITY) {//負担？
                             if (!zoom_flag) item_flag[(int)ITEM_FLAG.GRAVITY] = true;
                             
                             DeleteObject(i);
-                            item_number[3]++;
+                            item_number[(int)ITEM_FLAG.GRAVITY]++;
                             break;
                         }
-                        if (_rushcatPhysics.sceneBodies[i].shapeIndex == 7) {//ズームアップ
+                        if (_rushcatPhysics.sceneBodies[i].shapeIndex == (uint)Item.ItemType.ZOOM) {//ズームアップ
                             item_flag[(int)ITEM_FLAG.ZOOM] = true;
 
                             DeleteObject(i);
-                            item_number[4]++;
+                            item_number[(int)ITEM_FLAG.ZOOM]++;
                             break;
                         }
-                        if (_rushcatPhysics.sceneBodies[i].shapeIndex == 8) {//目玉
+                        if (_rushcatPhysics.sceneBodies[i].shapeIndex == (uint)Item.ItemType.EAGLE) {//目玉
                             // A new eagle or cup is ignored while that effect is still running
                             // (effect time 1 or more).
                             if (item_effect_time[(int)ITEM_FLAG.EAGLE] < 1) {
@@ -645,27 +645,27 @@ namespace Rush_Cat
                                 // The eagle body is not deleted here; it is kept and held above
                                 // the cat until the effect ends.
                                 Parameter.myParameter.parameter.set_eagle_trop_index((int)i);
-                                item_number[5]++;
+                                item_number[(int)ITEM_FLAG.EAGLE]++;
                             }
                             break;
                         }
-                        if (_rushcatPhysics.sceneBodies[i].shapeIndex == 10) {//コーヒー
+                        if (_rushcatPhysics.sceneBodies[i].shapeIndex == (uint)Item.ItemType.CUP) {//コーヒー
                             if (item_effect_time[(int)ITEM_FLAG.CUP] < 1) {
                                 if (!zoom_flag) item_flag[(int)ITEM_FLAG.CUP] = true;
                                 
                                 DeleteObject(i);
-                                item_number[6]++;
+                                item_number[(int)ITEM_FLAG.CUP]++;
                             }
                             break;
                         }
-                        if (_rushcatPhysics.sceneBodies[i].shapeIndex == 12) {//UFO
+                        if (_rushcatPhysics.sceneBodies[i].shapeIndex == (uint)Item.ItemType.UFO) {//UFO
                             if (item_effect_time[(int)ITEM_FLAG.UFO] < 1) {
                                 if (!zoom_flag) item_flag[(int)ITEM_FLAG.UFO] = true;
-                                item_number[7]++;
+                                item_number[(int)ITEM_FLAG.UFO]++;
                                 Parameter.myParameter.parameter.set_UFO_trop_index(i);
                                 // The UFO changes to shape 13 so that further contacts no longer
                                 // match shape 12 and do not retrigger it.
-                                _rushcatPhysics.sceneBodies[i].shapeIndex = 13;
+                                _rushcatPhysics.sceneBodies[i].shapeIndex = (uint)Item.ItemType.UFO_LIGHT;
                             }
                             break;
                         }
@@ -679,12 +679,12 @@ namespace Rush_Cat
         
         public void debug_info() {
             _rushcatPhysics.sceneName =
-                                        "Field Score: " + item_number[0]
-                                        + " Jump: " + item_number[1]
-                                        + " Speed: " + item_number[2]
-                                        + " Gravity: " + item_number[3]
-                                        + " Zoom: " + item_number[4]
-                                        + " Eagle: " + item_number[5]
+                                        "Field Score: " + item_number[(int)ITEM_FLAG.SCORE]
+                                        + " Jump: " + item_number[(int)ITEM_FLAG.JUMP]
+                                        + " Speed: " + item_number[(int)ITEM_FLAG.SPEED_UP]
+                                        + " Gravity: " + item_number[(int)ITEM_FLAG.GRAVITY]
+                                        + " Zoom: " + item_number[(int)ITEM_FLAG.ZOOM]
+                                        + " Eagle: " + item_number[(int)ITEM_FLAG.EAGLE]
             ;
             Vector2 PositionY = new Vector2(-10f, 30f);
             info.Position = (_rushcatPhysics.sceneBodies[character_index].Position + PositionY) * RushCatPhysics.PtoM;
@@ -730,7 +730,7 @@ namespace Rush_Cat
             else if (item_flag[(int)ITEM_FLAG.ZOOM]) {
                 Parameter.myParameter.parameter.Change_Sound_Play(Parameter.myParameter.SOUND_PATH.ZOOM);
                 item_effect_time[(int)ITEM_FLAG.ZOOM] = Parameter.myParameter.parameter.get_zoom_time();
-                _rushcatPhysics.sceneBodies[character_index].shapeIndex = 11;
+                _rushcatPhysics.sceneBodies[character_index].shapeIndex = (uint)Item.ItemType.ZOOM2;
                 // Zoom swaps the cat to body shape 11 and lifts it to Y 25 with its own gravity
                 // until the timer runs out.
                 _rushcatPhysics.sceneBodies[character_index].position.Y = 25.0f;
@@ -761,7 +761,7 @@ namespace Rush_Cat
             else if (item_flag[(int)ITEM_FLAG.UFO]) {
                 Parameter.myParameter.parameter.Change_Sound_Play(Parameter.myParameter.SOUND_PATH.UFO);
                 item_effect_time[(int)ITEM_FLAG.UFO] = Parameter.myParameter.parameter.get_UFO_time();
-                _item[ufo_index-41].UFO_ChangeStatus(Item.ItemType.UFO_LIGHT);
+                _item[ufo_index - (uint)RushCatPhysics.BODIES.Item].UFO_ChangeStatus(Item.ItemType.UFO_LIGHT);
                 item_flag[(int)ITEM_FLAG.UFO] = false;
             }
             
@@ -782,13 +782,13 @@ namespace Rush_Cat
                     }
                     else if (i == (int)ITEM_FLAG.EAGLE) {
                         _rushcatPhysics.sceneBodies[character_index].position = Parameter.myParameter.parameter.get_character_position();
-                        _item[eagle_trop_index - 41].FlipU = (true);
+                        _item[eagle_trop_index - (int)RushCatPhysics.BODIES.Item].FlipU = (true);
                         Vector2 eye_height = new Vector2(0f, 5f);
                         _rushcatPhysics.sceneBodies[eagle_trop_index].position = Parameter.myParameter.parameter.get_character_position() + eye_height;//ここの座標を指定
                     }
                     else if (i == (int)ITEM_FLAG.UFO) {
                         _rushcatPhysics.sceneBodies[ufo_index].position.X += ufo_move;
-                        for (uint item_index = 41; item_index < _rushcatPhysics.numBody; item_index++) {
+                        for (uint item_index = (uint)RushCatPhysics.BODIES.Item; item_index < _rushcatPhysics.numBody; item_index++) {
                             // While the UFO runs it deletes every item body it touches, which
                             // includes itself if QueryContact reports a self-contact.
                             if (_rushcatPhysics.QueryContact(ufo_index, item_index)) {
@@ -852,21 +852,21 @@ namespace Rush_Cat
             // Parked bodies sit at Y -300 with X spread by index (index × -10) so they stay apart
             // and out of contact checks; index must be 41 or more.
             _rushcatPhysics.sceneBodies[index].position = new Vector2((float)index * -10.0f, -300.0f);
-            _item[index - 41].Visible = false;
+            _item[index - (uint)RushCatPhysics.BODIES.Item].Visible = false;
         }
         /// <summary>読み込み時の処理</summary>
         public override void OnEnter() {
             base.OnEnter();
 
             //BGMの登録
-            if (0 <= (int)_STAGE_TYPE && (int)_STAGE_TYPE <= 10) {                     //Stage1のBGM
+            if (Parameter.myParameter.STAGE_TYPE.NO_STAGE <= _STAGE_TYPE && _STAGE_TYPE <= Parameter.myParameter.STAGE_TYPE.STAGE1_10) {                     //Stage1のBGM
                 Parameter.myParameter.parameter.Change_BGM(Parameter.myParameter.BGM_PATH.STAGE01);
                 Parameter.myParameter.parameter.BGM_Play();
 
                 _groundtype = Ground.GroundType.STAGE01;
                 _backgroundtype = Background.BackgroundType.STAGE01;
             }
-            else if (11 <= (int)_STAGE_TYPE && (int)_STAGE_TYPE <= 20) {                //Stage2のBGM
+            else if (Parameter.myParameter.STAGE_TYPE.STAGE2_1 <= _STAGE_TYPE && _STAGE_TYPE <= Parameter.myParameter.STAGE_TYPE.STAGE2_10) {                //Stage2のBGM
                 Parameter.myParameter.parameter.Change_BGM(Parameter.myParameter.BGM_PATH.STAGE02);
                 Parameter.myParameter.parameter.BGM_Play();
 
@@ -955,7 +955,7 @@ namespace Rush_Cat
 
             //アイテム生成
             for (int i = 0; i < total_item_num; i++) {
-                _item[i] = new Item(Item.ItemType.SCORE, _rushcatPhysics.sceneBodies[41 + i], _ItemTextureInfo[(int)Item.ItemType.SCORE]);
+                _item[i] = new Item(Item.ItemType.SCORE, _rushcatPhysics.sceneBodies[(int)RushCatPhysics.BODIES.Item + i], _ItemTextureInfo[(int)Item.ItemType.SCORE]);
                 AddChild(_item[i]);
                 // All item slots start hidden; a hidden item is a free slot for LoadItem.
                 _item[i].Visible =(false);

@@ -156,11 +156,11 @@ namespace rush_cat
 					
 					// Stages 1-10 use scene1, 11-20 scene2 and 21-30 scene3. A value outside 1-30
 					// keeps the previous LoadImage picture.
-					if((int)_stage_type >= 1 && (int)_stage_type <= 10)
+					if(_stage_type >= Parameter.myParameter.STAGE_TYPE.STAGE1_1 && _stage_type <= Parameter.myParameter.STAGE_TYPE.STAGE1_10)
 						LoadImage.Image = new ImageAsset ("/Application/Texture/SceneGraph/scene1.png");
-					if((int)_stage_type >= 11 && (int)_stage_type <= 20)
+					if(_stage_type >= Parameter.myParameter.STAGE_TYPE.STAGE2_1 && _stage_type <= Parameter.myParameter.STAGE_TYPE.STAGE2_10)
 						LoadImage.Image = new ImageAsset ("/Application/Texture/SceneGraph/scene2.png");
-					if((int)_stage_type >= 21 && (int)_stage_type <= 30)
+					if(_stage_type >= Parameter.myParameter.STAGE_TYPE.STAGE3_1 && _stage_type <= Parameter.myParameter.STAGE_TYPE.STAGE3_10)
 						LoadImage.Image = new ImageAsset ("/Application/Texture/SceneGraph/scene3.png");
 					
 					// LoadImage was added to RootWidget last, so once visible it draws over the
@@ -177,11 +177,11 @@ namespace rush_cat
 					Parameter.myParameter.parameter.Change_Sound_Play (Parameter.myParameter.SOUND_PATH.MENU_CLICK);
 					Parameter.myParameter.Instance.set_stage_type (_stage_type);
 					
-					if((int)_stage_type >= 1 && (int)_stage_type <= 10)
+					if(_stage_type >= Parameter.myParameter.STAGE_TYPE.STAGE1_1 && _stage_type <= Parameter.myParameter.STAGE_TYPE.STAGE1_10)
 						LoadImage.Image = new ImageAsset ("/Application/Texture/SceneGraph/scene1.png");
-					if((int)_stage_type >= 11 && (int)_stage_type <= 20)
+					if(_stage_type >= Parameter.myParameter.STAGE_TYPE.STAGE2_1 && _stage_type <= Parameter.myParameter.STAGE_TYPE.STAGE2_10)
 						LoadImage.Image = new ImageAsset ("/Application/Texture/SceneGraph/scene2.png");
-					if((int)_stage_type >= 21 && (int)_stage_type <= 30)
+					if(_stage_type >= Parameter.myParameter.STAGE_TYPE.STAGE3_1 && _stage_type <= Parameter.myParameter.STAGE_TYPE.STAGE3_10)
 						LoadImage.Image = new ImageAsset ("/Application/Texture/SceneGraph/scene3.png");
 					
 					this.LoadImage.Visible = true;

@@ -113,13 +113,13 @@ namespace rush_cat
                   // The stage is read before it is reset to NO_STAGE, because it picks which level
                   // list to open: stages 1-10 open list 0, 11-20 list 1, and 21-30 list 2. Any
                   // other value opens no list.
-                  int st = (int)Parameter.myParameter.parameter.get_stage_type();
+                  Parameter.myParameter.STAGE_TYPE st = Parameter.myParameter.parameter.get_stage_type();
                   Parameter.myParameter.Instance.set_stage_type(Parameter.myParameter.STAGE_TYPE.NO_STAGE);
-                  if(st >= 1 && st <= 10)
+                  if(st >= Parameter.myParameter.STAGE_TYPE.STAGE1_1 && st <= Parameter.myParameter.STAGE_TYPE.STAGE1_10)
                      Director.Instance.ReplaceScene(new Rush_Cat.SelectScene(0, Rush_Cat.SelectScene.SceneSelect.LEVEL_MENU));
-                  else if (st >= 11 && st <= 20)
+                  else if (st >= Parameter.myParameter.STAGE_TYPE.STAGE2_1 && st <= Parameter.myParameter.STAGE_TYPE.STAGE2_10)
                      Director.Instance.ReplaceScene(new Rush_Cat.SelectScene(1, Rush_Cat.SelectScene.SceneSelect.LEVEL_MENU));
-                  else if (st >= 21 && st <= 30)
+                  else if (st >= Parameter.myParameter.STAGE_TYPE.STAGE3_1 && st <= Parameter.myParameter.STAGE_TYPE.STAGE3_10)
                      Director.Instance.ReplaceScene(new Rush_Cat.SelectScene(2, Rush_Cat.SelectScene.SceneSelect.LEVEL_MENU));
               };
 
@@ -136,11 +136,11 @@ namespace rush_cat
                   }
 
                   //ステージ指定
-                  if ((int)_stage >= 1 && (int)_stage <= 10)
+                  if (_stage >= Parameter.myParameter.STAGE_TYPE.STAGE1_1 && _stage <= Parameter.myParameter.STAGE_TYPE.STAGE1_10)
                       this.LoadImage.Image = new ImageAsset("Application/Texture/SceneGraph/scene1.png", false);
-                  else if ((int)_stage >= 11 && (int)_stage <= 20)
+                  else if (_stage >= Parameter.myParameter.STAGE_TYPE.STAGE2_1 && _stage <= Parameter.myParameter.STAGE_TYPE.STAGE2_10)
                       this.LoadImage.Image = new ImageAsset("Application/Texture/SceneGraph/scene2.png", false);
-                  else if ((int)_stage >= 21 && (int)_stage <= 30)
+                  else if (_stage >= Parameter.myParameter.STAGE_TYPE.STAGE3_1 && _stage <= Parameter.myParameter.STAGE_TYPE.STAGE3_10)
                       this.LoadImage.Image = new ImageAsset("Application/Texture/SceneGraph/scene3.png", false);
 
                   // The loading picture is hidden by the layout code until a restart or the next
@@ -222,11 +222,11 @@ namespace rush_cat
                                 // cleared.
                                 _stage = _stage + 1;
 
-                                if ((int)_stage >= 1 && (int)_stage <= 10)
+                                if (_stage >= Parameter.myParameter.STAGE_TYPE.STAGE1_1 && _stage <= Parameter.myParameter.STAGE_TYPE.STAGE1_10)
                                     this.LoadImage.Image = new ImageAsset("Application/Texture/SceneGraph/scene1.png", false);
-                                else if ((int)_stage >= 11 && (int)_stage <= 20)
+                                else if (_stage >= Parameter.myParameter.STAGE_TYPE.STAGE2_1 && _stage <= Parameter.myParameter.STAGE_TYPE.STAGE2_10)
                                     this.LoadImage.Image = new ImageAsset("Application/Texture/SceneGraph/scene2.png", false);
-                                else if ((int)_stage >= 21 && (int)_stage <= 30)
+                                else if (_stage >= Parameter.myParameter.STAGE_TYPE.STAGE3_1 && _stage <= Parameter.myParameter.STAGE_TYPE.STAGE3_10)
                                     this.LoadImage.Image = new ImageAsset("Application/Texture/SceneGraph/scene3.png", false);
 
                                 this.LoadImage.Visible = true;
@@ -253,7 +253,7 @@ namespace rush_cat
 
                             Parameter.myParameter.parameter.reset_Score();
                             Director.Instance.Resume();
-                            int st = (int)Parameter.myParameter.parameter.get_stage_type();
+                            Parameter.myParameter.STAGE_TYPE st = Parameter.myParameter.parameter.get_stage_type();
                             // NO_STAGE is stored so that no stage stays selected after the
                             // all-clear scene opens.
                             Parameter.myParameter.Instance.set_stage_type(Parameter.myParameter.STAGE_TYPE.NO_STAGE);
