@@ -19,12 +19,12 @@ namespace rush_cat
 		/// Slot i holds stage i+1. Slots 0-9, 10-19 and 20-29 make the first, second and third
 		/// page.
 		/// </summary>
-		private ImageBox[] Stage = new ImageBox[30];
+		private ImageBox[] Stage = new ImageBox[Parameter.myParameter.MAX_STAGE];
 		/// <summary>
 		/// Number picture laid over Stage[i]. It gets the same touch handler, so touching either
 		/// one starts the same stage.
 		/// </summary>
-		private ImageBox[] StageNum = new ImageBox[30];
+		private ImageBox[] StageNum = new ImageBox[Parameter.myParameter.MAX_STAGE];
 		private ImageBox Stage01_Back;
 		private ImageBox Stage02_Back;
 		private ImageBox Stage03_Back;
@@ -67,7 +67,7 @@ namespace rush_cat
 			
 			// Code 0 means locked. Codes 1 to 4 mean unlocked with 0 to 3 stars. int.Parse throws
 			// if a cell is not a number, and the scene is then never built.
-			for(int i = 0 ; i < 30 ; i++)
+			for(int i = 0 ; i < Parameter.myParameter.MAX_STAGE ; i++)
 			{
 				// Images come first, then handlers. For a locked stage, Touch_event then replaces
 				// the image with the locked picture.
