@@ -343,8 +343,7 @@ namespace Parameter {
 		public int get_first_tile_index()
 		{
 			//top_right -> index = 1
-			int tmp = 1;
-			return tmp;
+			return 1;
 		}
 
 		public int get_final_tile_index()
@@ -408,22 +407,19 @@ namespace Parameter {
 
 		public Vector2 get_physics_coordinate_max()
 		{
-			Vector2 tmp = new Vector2(1000.0f, 1000.0f);
-			return tmp;
+			return new Vector2(1000.0f, 1000.0f);
 		}
 
 		public Vector2 get_physics_coordinate_min()
 		{
-			Vector2 tmp = new Vector2(-1000.0f, -1000.0f);
-			return tmp;
+			return new Vector2(-1000.0f, -1000.0f);
 		}
 
 		//For movement
 
 		public Vector2 get_init_gravity()
 		{
-			Vector2 tmp = new Vector2(0.0f, -60.0f);
-			return tmp;
+			return new Vector2(0.0f, -60.0f);
 		}
 
 		/// <summary>
@@ -432,34 +428,28 @@ namespace Parameter {
 		/// </summary>
 		public Vector2 get_twice_gravity()
 		{
-			Vector2 tmp = new Vector2(0.0f, -60.0f);
-			return tmp;
+			return new Vector2(0.0f, -60.0f);
 		}
 
 		public float get_velocity_limit_Y()
 		{
-			// Only the Y component is returned; the vector just carries the value 10.
-			Vector2 tmp = new Vector2(0.0f, 10.0f);
-			return tmp.Y;
+			return 10.0f;
 		}
 
 		public Vector2 get_once_force()
 		{
-			Vector2 tmp = new Vector2(0.0f, 30.0f);
-			return tmp;
+			return new Vector2(0.0f, 30.0f);
 		}
 
 		public Vector2 get_twice_force()
 		{
 			// Second-jump force, stronger than the first (47 against 30).
-			Vector2 tmp = new Vector2(0.0f, 47.0f);
-			return tmp;
+			return new Vector2(0.0f, 47.0f);
 		}
 
 		public int get_return_once_force_time()
 		{
-			int tmp = 45;
-			return tmp;
+			return 45;
 		}
 
 		//For terrain
@@ -475,8 +465,7 @@ namespace Parameter {
 
 		public float get_terrain_limit_height()
 		{
-			float tmp = 10.0f;
-			return tmp;
+			return 10.0f;
 		}
 
 
@@ -514,16 +503,14 @@ namespace Parameter {
 		public float get_rendering_scale()
 		{
 			//it's depend on file size
-			float tmp = 10.0f;
-			return tmp;
+			return 10.0f;
 		}
 
 		//item
 
 		public  Vector2 get_score_item_size()
 		{
-			Vector2 tmp = new Vector2(4.0f, 4.0f);
-			return tmp;
+			return new Vector2(4.0f, 4.0f);
 		}
 
 		public int get_item_get()
@@ -540,75 +527,63 @@ namespace Parameter {
 
 		public Vector2 get_jump_item_size()
 		{
-			Vector2 tmp = new Vector2(4.5f, 1.0f);
-			return tmp;
+			return new Vector2(4.5f, 1.0f);
 		}
 
 		public Vector2 get_jump_item_force()
 		{
-			Vector2 tmp = new Vector2(0.0f, 65.0f);
-			return tmp;
+			return new Vector2(0.0f, 65.0f);
 		}
 
 		public Vector2 get_speed_up_item_size()
 		{
-			Vector2 tmp = new Vector2(4.0f, 4.0f);
-			return tmp;
+			return new Vector2(4.0f, 4.0f);
 		}
 
 		public float get_speed_up_item_effect()
 		{
-			float tmp = 1.0f;
-			return tmp;
+			return 1.0f;
 		}
 
 		public int get_speed_up_item_time()
 		{
-			int tmp = 120;
-			return tmp;
+			return 120;
 		}
 
 		public Vector2 get_gravity_up_item_size()
 		{
-			Vector2 tmp = new Vector2(4.0f, 4.0f);
-			return tmp;
+			return new Vector2(4.0f, 4.0f);
 		}
 
 		public Vector2 get_gravity_up_item_effect()
 		{
 			// Gravity while the gravity item is active, 4.5 times the normal -60.
-			Vector2 tmp = new Vector2(0.0f, -270.0f);
-			return tmp;
+			return new Vector2(0.0f, -270.0f);
 		}
 
 		public int get_gravity_up_time()
 		{
-			int tmp = 180;
-			return tmp;
+			return 180;
 		}
 
 		public Vector2 get_zoom_item_size()
 		{
-			Vector2 tmp = new Vector2(4.0f, 4.0f);
-			return tmp;
+			return new Vector2(4.0f, 4.0f);
 		}
 
 		public float get_zoom_item_effect()
 		{
-			float tmp = 20.0f;
-			return tmp;
+			return 20.0f;
 		}
 
 		public int get_zoom_time()
 		{
-			int tmp = 300;
-			return tmp;
+			return 300;
 		}
 
 		public Vector2 get_zoom_item_gravity()
 		{
-			Vector2 tmp = new Vector2(0.0f, -200.0f);
-			return tmp;
+			return new Vector2(0.0f, -200.0f);
 		}
 
 		public void set_zoom_item_flag(bool zoom)
@@ -623,26 +598,22 @@ namespace Parameter {
 
 		public Vector2 get_goal_item_size()
 		{
-			Vector2 tmp = new Vector2(7.0f, 7.0f);
-			return tmp;
+			return new Vector2(7.0f, 7.0f);
 		}
 
 		public Vector2 get_eagle_trop_size()
 		{
-			Vector2 tmp = new Vector2(5.0f, 5.0f);
-			return tmp;
+			return new Vector2(5.0f, 5.0f);
 		}
 
 		public int get_eagle_trop_time()
 		{
-			int tmp = 150;
-			return tmp;
+			return 150;
 		}
 
 		public float get_eagle_speed()
 		{
-			float tmp = 1.5f;
-			return tmp;
+			return 1.5f;
 		}
 
 		public void set_eagle_trop_index(int eagle_index)
@@ -687,38 +658,32 @@ namespace Parameter {
 
 		public Vector2 get_cup_trop_size()
 		{
-			Vector2 tmp = new Vector2(5.0f, 5.0f);
-			return tmp;
+			return new Vector2(5.0f, 5.0f);
 		}
 
 		public int get_cup_trop_time()
 		{
-			int tmp = 280;
-			return tmp;
+			return 280;
 		}
 
 		public Vector2 get_UFO_Size()
 		{
-			Vector2 tmp = new Vector2(6.0f, 5.0f);
-			return tmp;
+			return new Vector2(6.0f, 5.0f);
 		}
 
         public Vector2 get_UFO_Light_Size()
         {
-            Vector2 tmp = new Vector2(6.0f, 10.0f);
-            return tmp;
+            return new Vector2(6.0f, 10.0f);
         }
 
 		public int get_UFO_time()
 		{
-			int tmp = 200;
-			return tmp;
+			return 200;
 		}
 
 		public float get_UFO_Speed()
 		{
-			float tmp = 1.0f;
-			return tmp;
+			return 1.0f;
 		}
 
 		public void set_UFO_trop_index(uint UFO_index)
@@ -795,8 +760,7 @@ namespace Parameter {
 		//debug
 		public bool get_debug_check()
 		{
-			bool tmp = false;
-			return tmp;
+			return false;
 		}
 
 		//BGM
@@ -917,155 +881,125 @@ namespace Parameter {
 			// No_item_array.
 			if (_stage_type == STAGE_TYPE.STAGE1_1)
 			{
-				Stage1_1 tmp = new Stage1_1();
-				return tmp.get_stage01_1_item_array();
+				return new Stage1_1().get_stage01_1_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE1_2)
 			{
-				Stage1_2 tmp = new Stage1_2();
-				return tmp.get_stage01_2_item_array();
+				return new Stage1_2().get_stage01_2_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE1_3)
 			{
-				Stage1_3 tmp = new Stage1_3();
-				return tmp.get_stage01_3_item_array();
+				return new Stage1_3().get_stage01_3_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE1_4)
 			{
-				Stage1_4 tmp = new Stage1_4();
-				return tmp.get_stage01_4_item_array();
+				return new Stage1_4().get_stage01_4_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE1_5)
 			{
-				Stage1_5 tmp = new Stage1_5();
-				return tmp.get_stage01_5_item_array();
+				return new Stage1_5().get_stage01_5_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE1_6)
 			{
-				Stage1_6 tmp = new Stage1_6();
-				return tmp.get_stage01_6_item_array();
+				return new Stage1_6().get_stage01_6_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE1_7)
 			{
-				Stage1_7 tmp = new Stage1_7();
-				return tmp.get_stage01_7_item_array();
+				return new Stage1_7().get_stage01_7_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE1_8)
 			{
-				Stage1_8 tmp = new Stage1_8();
-				return tmp.get_stage01_8_item_array();
+				return new Stage1_8().get_stage01_8_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE1_9)
 			{
-				Stage1_9 tmp = new Stage1_9();
-				return tmp.get_stage01_9_item_array();
+				return new Stage1_9().get_stage01_9_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE1_10)
 			{
-				Stage1_10 tmp = new Stage1_10();
-				return tmp.get_stage01_10_item_array();
+				return new Stage1_10().get_stage01_10_item_array();
 			}
 
 			else if (_stage_type == STAGE_TYPE.STAGE2_1)
 			{
-				Stage2_1 tmp = new Stage2_1();
-				return tmp.get_stage02_1_item_array();
+				return new Stage2_1().get_stage02_1_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE2_2)
 			{
-				Stage2_2 tmp = new Stage2_2();
-				return tmp.get_stage02_2_item_array();
+				return new Stage2_2().get_stage02_2_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE2_3)
 			{
-				Stage2_3 tmp = new Stage2_3();
-				return tmp.get_stage02_3_item_array();
+				return new Stage2_3().get_stage02_3_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE2_4)
 			{
-				Stage2_4 tmp = new Stage2_4();
-				return tmp.get_stage02_4_item_array();
+				return new Stage2_4().get_stage02_4_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE2_5)
 			{
-				Stage2_5 tmp = new Stage2_5();
-				return tmp.get_stage02_5_item_array();
+				return new Stage2_5().get_stage02_5_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE2_6)
 			{
-				Stage2_6 tmp = new Stage2_6();
-				return tmp.get_stage02_6_item_array();
+				return new Stage2_6().get_stage02_6_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE2_7)
 			{
-				Stage2_7 tmp = new Stage2_7();
-				return tmp.get_stage02_7_item_array();
+				return new Stage2_7().get_stage02_7_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE2_8)
 			{
-				Stage2_8 tmp = new Stage2_8();
-				return tmp.get_stage02_8_item_array();
+				return new Stage2_8().get_stage02_8_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE2_9)
 			{
-				Stage2_9 tmp = new Stage2_9();
-				return tmp.get_stage02_9_item_array();
+				return new Stage2_9().get_stage02_9_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE2_10)
 			{
-				Stage2_10 tmp = new Stage2_10();
-				return tmp.get_stage02_10_item_array();
+				return new Stage2_10().get_stage02_10_item_array();
 			}
 
 			else if (_stage_type == STAGE_TYPE.STAGE3_1)
 			{
-				Stage3_1 tmp = new Stage3_1();
-				return tmp.get_stage03_1_item_array();
+				return new Stage3_1().get_stage03_1_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE3_2)
 			{
-				Stage3_2 tmp = new Stage3_2();
-				return tmp.get_stage03_2_item_array();
+				return new Stage3_2().get_stage03_2_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE3_3)
 			{
-				Stage3_3 tmp = new Stage3_3();
-				return tmp.get_stage03_3_item_array();
+				return new Stage3_3().get_stage03_3_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE3_4)
 			{
-				Stage3_4 tmp = new Stage3_4();
-				return tmp.get_stage03_4_item_array();
+				return new Stage3_4().get_stage03_4_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE3_5)
 			{
-				Stage3_5 tmp = new Stage3_5();
-				return tmp.get_stage03_5_item_array();
+				return new Stage3_5().get_stage03_5_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE3_6)
 			{
-				Stage3_6 tmp = new Stage3_6();
-				return tmp.get_stage03_6_item_array();
+				return new Stage3_6().get_stage03_6_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE3_7)
 			{
-				Stage3_7 tmp = new Stage3_7();
-				return tmp.get_stage03_7_item_array();
+				return new Stage3_7().get_stage03_7_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE3_8)
 			{
-				Stage3_8 tmp = new Stage3_8();
-				return tmp.get_stage03_8_item_array();
+				return new Stage3_8().get_stage03_8_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE3_9)
 			{
-				Stage3_9 tmp = new Stage3_9();
-				return tmp.get_stage03_9_item_array();
+				return new Stage3_9().get_stage03_9_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE3_10)
 			{
-				Stage3_10 tmp = new Stage3_10();
-				return tmp.get_stage03_10_item_array();
+				return new Stage3_10().get_stage03_10_item_array();
 			}
 
 			else
@@ -1081,155 +1015,125 @@ namespace Parameter {
 		{
 			if (_stage_type == STAGE_TYPE.STAGE1_1)
 			{
-				Stage01_1_back tmp = new Stage01_1_back();
-				return tmp.get_stage01_1_back_item_array();
+				return new Stage01_1_back().get_stage01_1_back_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE1_2)
 			{
-				Stage01_2_back tmp = new Stage01_2_back();
-				return tmp.get_stage01_2_back_item_array();
+				return new Stage01_2_back().get_stage01_2_back_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE1_3)
 			{
-				Stage01_3_back tmp = new Stage01_3_back();
-				return tmp.get_stage01_3_back_item_array();
+				return new Stage01_3_back().get_stage01_3_back_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE1_4)
 			{
-				Stage01_4_back tmp = new Stage01_4_back();
-				return tmp.get_stage01_4_back_item_array();
+				return new Stage01_4_back().get_stage01_4_back_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE1_5)
 			{
-				Stage01_5_back tmp = new Stage01_5_back();
-				return tmp.get_stage01_5_back_item_array();
+				return new Stage01_5_back().get_stage01_5_back_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE1_6)
 			{
-				Stage01_6_back tmp = new Stage01_6_back();
-				return tmp.get_stage01_6_back_item_array();
+				return new Stage01_6_back().get_stage01_6_back_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE1_7)
 			{
-				Stage01_7_back tmp = new Stage01_7_back();
-				return tmp.get_stage01_7_back_item_array();
+				return new Stage01_7_back().get_stage01_7_back_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE1_8)
 			{
-				Stage01_8_back tmp = new Stage01_8_back();
-				return tmp.get_stage01_8_back_item_array();
+				return new Stage01_8_back().get_stage01_8_back_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE1_9)
 			{
-				Stage01_9_back tmp = new Stage01_9_back();
-				return tmp.get_stage01_9_back_item_array();
+				return new Stage01_9_back().get_stage01_9_back_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE1_10)
 			{
-				Stage01_10_back tmp = new Stage01_10_back();
-				return tmp.get_stage01_10_back_item_array();
+				return new Stage01_10_back().get_stage01_10_back_item_array();
 			}
 
 			else if (_stage_type == STAGE_TYPE.STAGE2_1)
 			{
-				Stage02_1_back tmp = new Stage02_1_back();
-				return tmp.get_stage02_1_back_item_array();
+				return new Stage02_1_back().get_stage02_1_back_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE2_2)
 			{
-				Stage02_2_back tmp = new Stage02_2_back();
-				return tmp.get_stage02_2_back_item_array();
+				return new Stage02_2_back().get_stage02_2_back_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE2_3)
 			{
-				Stage02_3_back tmp = new Stage02_3_back();
-				return tmp.get_stage02_3_back_item_array();
+				return new Stage02_3_back().get_stage02_3_back_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE2_4)
 			{
-				Stage02_4_back tmp = new Stage02_4_back();
-				return tmp.get_stage02_4_back_item_array();
+				return new Stage02_4_back().get_stage02_4_back_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE2_5)
 			{
-				Stage02_5_back tmp = new Stage02_5_back();
-				return tmp.get_stage02_5_back_item_array();
+				return new Stage02_5_back().get_stage02_5_back_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE2_6)
 			{
-				Stage02_6_back tmp = new Stage02_6_back();
-				return tmp.get_stage02_6_back_item_array();
+				return new Stage02_6_back().get_stage02_6_back_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE2_7)
 			{
-				Stage02_7_back tmp = new Stage02_7_back();
-				return tmp.get_stage02_7_back_item_array();
+				return new Stage02_7_back().get_stage02_7_back_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE2_8)
 			{
-				Stage02_8_back tmp = new Stage02_8_back();
-				return tmp.get_stage02_8_back_item_array();
+				return new Stage02_8_back().get_stage02_8_back_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE2_9)
 			{
-				Stage02_9_back tmp = new Stage02_9_back();
-				return tmp.get_stage02_9_back_item_array();
+				return new Stage02_9_back().get_stage02_9_back_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE2_10)
 			{
-				Stage02_10_back tmp = new Stage02_10_back();
-				return tmp.get_stage02_10_back_item_array();
+				return new Stage02_10_back().get_stage02_10_back_item_array();
 			}
 
 			else if (_stage_type == STAGE_TYPE.STAGE3_1)
 			{
-				Stage3_1_back tmp = new Stage3_1_back();
-				return tmp.get_stage03_1_back_item_array();
+				return new Stage3_1_back().get_stage03_1_back_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE3_2)
 			{
-				Stage3_2_back tmp = new Stage3_2_back();
-				return tmp.get_stage03_2_back_item_array();
+				return new Stage3_2_back().get_stage03_2_back_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE3_3)
 			{
-				Stage3_3_back tmp = new Stage3_3_back();
-				return tmp.get_stage03_3_back_item_array();
+				return new Stage3_3_back().get_stage03_3_back_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE3_4)
 			{
-				Stage3_4_back tmp = new Stage3_4_back();
-				return tmp.get_stage03_4_back_item_array();
+				return new Stage3_4_back().get_stage03_4_back_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE3_5)
 			{
-				Stage3_5_back tmp = new Stage3_5_back();
-				return tmp.get_stage03_5_back_item_array();
+				return new Stage3_5_back().get_stage03_5_back_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE3_6)
 			{
-				Stage3_6_back tmp = new Stage3_6_back();
-				return tmp.get_stage03_6_back_item_array();
+				return new Stage3_6_back().get_stage03_6_back_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE3_7)
 			{
-				Stage3_7_back tmp = new Stage3_7_back();
-				return tmp.get_stage03_7_back_item_array();
+				return new Stage3_7_back().get_stage03_7_back_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE3_8)
 			{
-				Stage3_8_back tmp = new Stage3_8_back();
-				return tmp.get_stage03_8_back_item_array();
+				return new Stage3_8_back().get_stage03_8_back_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE3_9)
 			{
-				Stage3_9_back tmp = new Stage3_9_back();
-				return tmp.get_stage03_9_back_item_array();
+				return new Stage3_9_back().get_stage03_9_back_item_array();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE3_10)
 			{
-				Stage3_10_back tmp = new Stage3_10_back();
-				return tmp.get_stage03_10_back_item_array();
+				return new Stage3_10_back().get_stage03_10_back_item_array();
 			}
 
 			else
@@ -1247,155 +1151,125 @@ namespace Parameter {
 			
 			if (_stage_type == STAGE_TYPE.STAGE1_1)
 			{
-				Stage01_1_Clear_Condition tmp = new Stage01_1_Clear_Condition();
-				return tmp.get_clear_condition();
+				return new Stage01_1_Clear_Condition().get_clear_condition();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE1_2)
 			{
-				Stage01_2_Clear_Condition tmp = new Stage01_2_Clear_Condition();
-				return tmp.get_clear_condition();
+				return new Stage01_2_Clear_Condition().get_clear_condition();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE1_3)
 			{
-				Stage01_3_Clear_Condition tmp = new Stage01_3_Clear_Condition();
-				return tmp.get_clear_condition();
+				return new Stage01_3_Clear_Condition().get_clear_condition();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE1_4)
 			{
-				Stage01_4_Clear_Condition tmp = new Stage01_4_Clear_Condition();
-				return tmp.get_clear_condition();
+				return new Stage01_4_Clear_Condition().get_clear_condition();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE1_5)
 			{
-				Stage01_5_Clear_Condition tmp = new Stage01_5_Clear_Condition();
-				return tmp.get_clear_condition();
+				return new Stage01_5_Clear_Condition().get_clear_condition();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE1_6)
 			{
-				Stage01_6_Clear_Condition tmp = new Stage01_6_Clear_Condition();
-				return tmp.get_clear_condition();
+				return new Stage01_6_Clear_Condition().get_clear_condition();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE1_7)
 			{
-				Stage01_7_Clear_Condition tmp = new Stage01_7_Clear_Condition();
-				return tmp.get_clear_condition();
+				return new Stage01_7_Clear_Condition().get_clear_condition();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE1_8)
 			{
-				Stage01_8_Clear_Condition tmp = new Stage01_8_Clear_Condition();
-				return tmp.get_clear_condition();
+				return new Stage01_8_Clear_Condition().get_clear_condition();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE1_9)
 			{
-				Stage01_9_Clear_Condition tmp = new Stage01_9_Clear_Condition();
-				return tmp.get_clear_condition();
+				return new Stage01_9_Clear_Condition().get_clear_condition();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE1_10)
 			{
-				Stage01_10_Clear_Condition tmp = new Stage01_10_Clear_Condition();
-				return tmp.get_clear_condition();
+				return new Stage01_10_Clear_Condition().get_clear_condition();
 			}
 
 			else if (_stage_type == STAGE_TYPE.STAGE2_1)
 			{
-				Stage02_1_Clear_Condition tmp = new Stage02_1_Clear_Condition();
-				return tmp.get_clear_condition();
+				return new Stage02_1_Clear_Condition().get_clear_condition();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE2_2)
 			{
-				Stage02_2_Clear_Condition tmp = new Stage02_2_Clear_Condition();
-				return tmp.get_clear_condition();
+				return new Stage02_2_Clear_Condition().get_clear_condition();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE2_3)
 			{
-				Stage02_3_Clear_Condition tmp = new Stage02_3_Clear_Condition();
-				return tmp.get_clear_condition();
+				return new Stage02_3_Clear_Condition().get_clear_condition();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE2_4)
 			{
-				Stage02_4_Clear_Condition tmp = new Stage02_4_Clear_Condition();
-				return tmp.get_clear_condition();
+				return new Stage02_4_Clear_Condition().get_clear_condition();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE2_5)
 			{
-				Stage02_5_Clear_Condition tmp = new Stage02_5_Clear_Condition();
-				return tmp.get_clear_condition();
+				return new Stage02_5_Clear_Condition().get_clear_condition();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE2_6)
 			{
-				Stage02_6_Clear_Condition tmp = new Stage02_6_Clear_Condition();
-				return tmp.get_clear_condition();
+				return new Stage02_6_Clear_Condition().get_clear_condition();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE2_7)
 			{
-				Stage02_7_Clear_Condition tmp = new Stage02_7_Clear_Condition();
-				return tmp.get_clear_condition();
+				return new Stage02_7_Clear_Condition().get_clear_condition();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE2_8)
 			{
-				Stage02_8_Clear_Condition tmp = new Stage02_8_Clear_Condition();
-				return tmp.get_clear_condition();
+				return new Stage02_8_Clear_Condition().get_clear_condition();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE2_9)
 			{
-				Stage02_9_Clear_Condition tmp = new Stage02_9_Clear_Condition();
-				return tmp.get_clear_condition();
+				return new Stage02_9_Clear_Condition().get_clear_condition();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE2_10)
 			{
-				Stage02_10_Clear_Condition tmp = new Stage02_10_Clear_Condition();
-				return tmp.get_clear_condition();
+				return new Stage02_10_Clear_Condition().get_clear_condition();
 			}
 
 			else if (_stage_type == STAGE_TYPE.STAGE3_1)
 			{
-				Stage03_1_Clear_Condition tmp = new Stage03_1_Clear_Condition();
-				return tmp.get_clear_condition();
+				return new Stage03_1_Clear_Condition().get_clear_condition();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE3_2)
 			{
-				Stage03_2_Clear_Condition tmp = new Stage03_2_Clear_Condition();
-				return tmp.get_clear_condition();
+				return new Stage03_2_Clear_Condition().get_clear_condition();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE3_3)
 			{
-				Stage03_3_Clear_Condition tmp = new Stage03_3_Clear_Condition();
-				return tmp.get_clear_condition();
+				return new Stage03_3_Clear_Condition().get_clear_condition();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE3_4)
 			{
-				Stage03_4_Clear_Condition tmp = new Stage03_4_Clear_Condition();
-				return tmp.get_clear_condition();
+				return new Stage03_4_Clear_Condition().get_clear_condition();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE3_5)
 			{
-				Stage03_5_Clear_Condition tmp = new Stage03_5_Clear_Condition();
-				return tmp.get_clear_condition();
+				return new Stage03_5_Clear_Condition().get_clear_condition();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE3_6)
 			{
-				Stage03_6_Clear_Condition tmp = new Stage03_6_Clear_Condition();
-				return tmp.get_clear_condition();
+				return new Stage03_6_Clear_Condition().get_clear_condition();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE3_7)
 			{
-				Stage03_7_Clear_Condition tmp = new Stage03_7_Clear_Condition();
-				return tmp.get_clear_condition();
+				return new Stage03_7_Clear_Condition().get_clear_condition();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE3_8)
 			{
-				Stage03_8_Clear_Condition tmp = new Stage03_8_Clear_Condition();
-				return tmp.get_clear_condition();
+				return new Stage03_8_Clear_Condition().get_clear_condition();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE3_9)
 			{
-				Stage03_9_Clear_Condition tmp = new Stage03_9_Clear_Condition();
-				return tmp.get_clear_condition();
+				return new Stage03_9_Clear_Condition().get_clear_condition();
 			}
 			else if (_stage_type == STAGE_TYPE.STAGE3_10)
 			{
-				Stage03_10_Clear_Condition tmp = new Stage03_10_Clear_Condition();
-				return tmp.get_clear_condition();
+				return new Stage03_10_Clear_Condition().get_clear_condition();
 			}
 
 			else
