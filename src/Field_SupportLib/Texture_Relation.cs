@@ -39,18 +39,15 @@ namespace Field_SupportLib
 		public static SpriteTile Create_Texture_Animation(SpriteTile sprite_tile,string filename,Vector2i tile_amount,int tile_count){
 
 			// tile_amount gives the columns × rows the texture is cut into.
-			TextureInfo lshipTextureInfo = new TextureInfo(new Texture2D(filename, false), tile_amount);
-
-			RandGenerator gen = new RandGenerator(0);
-			Random random = new Random();
+			TextureInfo texture_info = new TextureInfo(new Texture2D(filename, false), tile_amount);
 
 			sprite_tile = new SpriteTile
 			{
-				TextureInfo = lshipTextureInfo,
+				TextureInfo = texture_info,
 				BlendMode = BlendMode.Normal
 			};
 			// The quad is one tile in size, not the whole sheet.
-			sprite_tile.Quad.S = lshipTextureInfo.TileSizeInPixelsf;
+			sprite_tile.Quad.S = texture_info.TileSizeInPixelsf;
 			sprite_tile.CenterSprite();
 
 			// Add a scheduled update to advance the tile index

@@ -27,7 +27,7 @@ namespace Rush_Cat
         {
             _type = type;
             TextureInfo = _textureInfo;
-            Position = new Vector2((init_position.X), (init_position.Y));
+            Position = init_position;
             Vector2 background_size = Parameter.myParameter.parameter.get_background_size();
             // The background size is in physics units; times 50 gives pixels, and the extra factor
             // of 2 matches the other sprites.

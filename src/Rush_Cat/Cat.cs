@@ -27,7 +27,7 @@ namespace Rush_Cat
 			// Init Texture
 			TextureInfo = new TextureInfo(new Texture2D("/Application/Texture/RollingCat/cat_animation.png", false), new Vector2i(4,4));
 			// Init Position,Pivot,Scale
-			float cat_scale = (float)Parameter.myParameter.parameter.get_character_size();
+			float cat_scale = Parameter.myParameter.parameter.get_character_size();
 			Vector2 resize_cat = new Vector2(cat_scale, cat_scale);
 			// Scene units are physics units times 50, as in Update. A character size of 1 gives
 			// 1*50*2*1.5 = 150.
@@ -55,7 +55,7 @@ namespace Rush_Cat
 		public void Change_to_cat(){
 			// Init Scale
 			
-			float cat_scale = (float)Parameter.myParameter.parameter.get_character_size();
+			float cat_scale = Parameter.myParameter.parameter.get_character_size();
 			Vector2 resize_cat = new Vector2(cat_scale, cat_scale);
 			Scale =  resize_cat * RushCatPhysics.PtoM * 2 * 1.5f;
 			

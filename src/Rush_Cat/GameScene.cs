@@ -354,7 +354,7 @@ namespace Rush_Cat
                         _rushcatPhysics.sceneBodies[(int)RushCatPhysics.BODIES.Item + item_count].rotation = PhysicsUtility.GetRadian(0.0f);
                         _item[item_count].FlipU = (false);
 
-                        _item[item_count].TextureInfo = _ItemTextureInfo[(int)item_type];
+                        _item[item_count].TextureInfo = _ItemTextureInfo[item_type];
                         _item[item_count].ScaleUpdate(item_type);
                         _item[item_count].Visible = true;
                         break;
@@ -375,7 +375,7 @@ namespace Rush_Cat
                         int item_type = Convert.ToInt32(back_obj_array[next_background_object, 2]);
                         float item_siz = float.Parse(back_obj_array[next_background_object, 3]);
 
-                        _back_object[backobj_index].BackInit((uint)item_type, item_pos, item_siz, _BackTextureInfo[(int)item_type]);
+                        _back_object[backobj_index].BackInit((uint)item_type, item_pos, item_siz, _BackTextureInfo[item_type]);
 
                         _back_object[backobj_index].Visible = (true);
                         
@@ -491,7 +491,7 @@ namespace Rush_Cat
                 foreach (var touch in touches)
                 {
                     // クリック座標取得
-                    touch_point = GetClickPos((float)touch.X, (float)touch.Y);
+                    touch_point = GetClickPos(touch.X, touch.Y);
                     mouse_move = true;
                     break;
                 }
@@ -693,11 +693,6 @@ namespace Rush_Cat
         /// <summary>アイテムの効果タイム検出</summary>
         public void search_item_effect() {
 
-            float frame_speed = Parameter.myParameter.parameter.get_frame_count();
-            float tile_size = Parameter.myParameter.parameter.get_tile_size_X();
-            // item_start_tile is worked out but not used below.
-            int item_start_tile = (int)(frame_speed / tile_size);
-
             Vector2 jump_item_force = Parameter.myParameter.parameter.get_jump_item_force();
             int eagle_trop_index = Parameter.myParameter.parameter.get_eagle_trop_index();
             uint ufo_index = Parameter.myParameter.parameter.get_UFO_trop_index();
@@ -851,7 +846,7 @@ namespace Rush_Cat
         private void DeleteObject(uint index) {
             // Parked bodies sit at Y -300 with X spread by index (index × -10) so they stay apart
             // and out of contact checks; index must be 41 or more.
-            _rushcatPhysics.sceneBodies[index].position = new Vector2((float)index * -10.0f, -300.0f);
+            _rushcatPhysics.sceneBodies[index].position = new Vector2(index * -10.0f, -300.0f);
             _item[index - (uint)RushCatPhysics.BODIES.Item].Visible = false;
         }
         /// <summary>読み込み時の処理</summary>

@@ -37,12 +37,10 @@ namespace Rush_Cat
         {
             _physicsBody = physicsBody;
             _type = type;
-            Vector2 scale = new Vector2(0 , 0);
             TextureInfo = _textureinfo;
             // The size is looked up by the numeric type, so the enum values must keep the same
             // order as the size table.
-            scale = Parameter.myParameter.parameter.get_All_size((int)_type);
-            Scale = scale * RushCatPhysics.PtoM * 2;
+            Scale = Parameter.myParameter.parameter.get_All_size((int)_type) * RushCatPhysics.PtoM * 2;
             Pivot = new Vector2(0.5f, 0.5f);
             Scheduler.Instance.ScheduleUpdateForTarget(this, 0, false);
         }
@@ -58,9 +56,7 @@ namespace Rush_Cat
         /// </summary>
         public void ScaleUpdate(int new_index)
         {
-            Vector2 scale = new Vector2(0, 0);
-            scale = Parameter.myParameter.parameter.get_All_size(new_index);
-            Scale = scale * RushCatPhysics.PtoM * 2;
+            Scale = Parameter.myParameter.parameter.get_All_size(new_index) * RushCatPhysics.PtoM * 2;
         }
         /// <summary>
         /// Only UFO_LIGHT changes the texture and scale; any other type just updates the stored
@@ -73,9 +69,7 @@ namespace Rush_Cat
             {
                 // Loads a new texture on every call to UFO_LIGHT.
                 TextureInfo = new TextureInfo(new Texture2D("/Application/Texture/RollingCat/UFO_light.png", false));
-                Vector2 ufolight_scale = new Vector2(0, 0);
-                ufolight_scale = Parameter.myParameter.parameter.get_UFO_Light_Size();
-                Scale = ufolight_scale * RushCatPhysics.PtoM * 2;
+                Scale = Parameter.myParameter.parameter.get_UFO_Light_Size() * RushCatPhysics.PtoM * 2;
                 Pivot = new Vector2(0.5f, 0.5f);
 
             }

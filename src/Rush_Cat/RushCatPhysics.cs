@@ -50,12 +50,12 @@ namespace Rush_Cat
             sceneMax = Parameter.myParameter.Instance.get_physics_coordinate_max();
             // 衝突オブジェクトの形状設定
 
-            Vector2 cat_size = Parameter.myParameter.parameter.get_background_size();
+            Vector2 background_size = Parameter.myParameter.parameter.get_background_size();
             // Shape index 0 uses the background size but no body in this constructor points at it.
-            sceneShapes[0] = new PhysicsShape(cat_size);
-            float test = 3;
-            // The cat body uses this circle of radius 3, not the cat_size box above.
-            sceneShapes[1] = new PhysicsShape(test);		//ボールの形状（円）
+            sceneShapes[0] = new PhysicsShape(background_size);
+            float cat_radius = 3;
+            // The cat body uses this circle of radius 3, not the background_size box above.
+            sceneShapes[1] = new PhysicsShape(cat_radius);		//ボールの形状（円）
             Vector2 chip_size = Parameter.myParameter.parameter.get_tile_size();
             sceneShapes[2] = new PhysicsShape(chip_size);
             Vector2 score_size = Parameter.myParameter.parameter.get_score_item_size();
@@ -102,7 +102,7 @@ namespace Rush_Cat
             sceneBodies[numBody] = new PhysicsBody(sceneShapes[1], 10.0f);	//ボールの衝突オブジェクトのインスタンスを作成（物理演算をさせるのでsceneShapesを指定）
 
             // Starts at (10, 10), just above the ground row laid out at y = 0.
-            sceneBodies[numBody].position = new Vector2(10.0f + (0.0f), 10.0f + (0.0f));
+            sceneBodies[numBody].position = new Vector2(10.0f, 10.0f);
             sceneBodies[numBody].rotation = PhysicsUtility.GetRadian(0.0f);			//回転角を設定
             sceneBodies[numBody].shapeIndex = 1;									//形状の種類を指定
             sceneBodies[numBody].picking = false;
@@ -116,7 +116,7 @@ namespace Rush_Cat
             for (int i = 0; i < tile_num; i++) {
                 // The huge mass keeps the tiles from moving when the cat lands on them.
                 sceneBodies[numBody] = new PhysicsBody(sceneShapes[2], 10000000000000000000000000000000000000.0f);
-                sceneBodies[numBody].position = new Vector2(-47.0f + i * (width), 0.0f);
+                sceneBodies[numBody].position = new Vector2(-47.0f + i * width, 0.0f);
                 sceneBodies[numBody].shapeIndex = 2;									//形状の種類を指定
                 sceneBodies[numBody].rotation = PhysicsUtility.GetRadian(0.0f);	//回転角を設定
                 numBody++;															//衝突オブジェクトの個数をインクリメント

@@ -70,11 +70,11 @@ namespace Rush_Cat
             
             // The sprite is stretched to the full viewport size, so the source image's own size
             // does not matter.
-            sp1.Scale = new Sce.PlayStation.Core.Vector2((float)Director.Instance.GL.Context.GetViewport().Width, (float)Director.Instance.GL.Context.GetViewport().Height);
+            sp1.Scale = new Sce.PlayStation.Core.Vector2(Director.Instance.GL.Context.GetViewport().Width, Director.Instance.GL.Context.GetViewport().Height);
             sp1.Pivot = new Sce.PlayStation.Core.Vector2(0.5f, 0.5f);
             // With the pivot at the centre, placing the sprite at half the viewport keeps it
             // centred. On a 960x544 viewport that is (480, 272).
-            sp1.Position = new Sce.PlayStation.Core.Vector2((float)(Director.Instance.GL.Context.GetViewport().Width / 2), (float)(Director.Instance.GL.Context.GetViewport().Height / 2));
+            sp1.Position = new Sce.PlayStation.Core.Vector2(Director.Instance.GL.Context.GetViewport().Width / 2, Director.Instance.GL.Context.GetViewport().Height / 2);
 
             // 共通のSceneに追加
             AddChild(sp1);

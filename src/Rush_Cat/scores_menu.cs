@@ -253,7 +253,6 @@ namespace rush_cat
 
                             Parameter.myParameter.parameter.reset_Score();
                             Director.Instance.Resume();
-                            Parameter.myParameter.STAGE_TYPE st = Parameter.myParameter.parameter.get_stage_type();
                             // NO_STAGE is stored so that no stage stays selected after the
                             // all-clear scene opens.
                             Parameter.myParameter.Instance.set_stage_type(Parameter.myParameter.STAGE_TYPE.NO_STAGE);

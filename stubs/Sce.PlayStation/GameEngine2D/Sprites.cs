@@ -152,10 +152,8 @@ namespace Sce.PlayStation.HighLevel.GameEngine2D.Base
 	}
 }
 
+// The game imports this namespace and uses none of its types.
 namespace Sce.PlayStation.HighLevel.GameEngine2D.Base.Math
 {
-	public class RandGenerator
-	{
-		public RandGenerator(int seed) {}
-	}
+	internal static class Namespace {}
 }
