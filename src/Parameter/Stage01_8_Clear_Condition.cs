@@ -5,7 +5,7 @@ namespace Parameter
         /// <summary>
         /// Holds 54, 35, 45, 50 and 1010, in that order.
         /// </summary>
-        private int[] clear_condition = new int[] { 0x36, 0x23, 0x2d, 50, 0x3f2 };
+        private int[] clear_condition = new int[] { 54, 35, 45, 50, 1010 };
 
         public int[] get_clear_condition() => 
             this.clear_condition;
