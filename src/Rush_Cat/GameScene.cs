@@ -686,8 +686,8 @@ namespace Rush_Cat
                                         + " Zoom: " + item_number[(int)ITEM_FLAG.ZOOM]
                                         + " Eagle: " + item_number[(int)ITEM_FLAG.EAGLE]
             ;
-            Vector2 PositionY = new Vector2(-10f, 30f);
-            info.Position = (_rushcatPhysics.sceneBodies[character_index].Position + PositionY) * RushCatPhysics.PtoM;
+            Vector2 info_offset = new Vector2(-10f, 30f);
+            info.Position = (_rushcatPhysics.sceneBodies[character_index].Position + info_offset) * RushCatPhysics.PtoM;
             info.Text = _rushcatPhysics.sceneName + "  Score =  " + Parameter.myParameter.parameter.get_item_get().ToString();
         }
         /// <summary>アイテムの効果タイム検出</summary>

@@ -124,26 +124,25 @@ namespace rush_cat
 		/// Sets the stage box picture from a progress code. 1 gives the plain box, and 2, 3 and 4
 		/// give one, two and three stars. Any other code, including 0, leaves the image as it was.
 		/// </summary>
-		private void Star_Check(ImageBox image , int index)
+		private void Star_Check(ImageBox image , int status)
 		{
-			// This index parameter is the progress code, not the page field of the same name.
-			if(index == 1)
+			if(status == (int)SaveData.STAGE_STATUS.ZERO_STAR)
 				image.Image = new ImageAsset ("/Application/assets/level_menu_00.png");
-			else if(index == 2)
+			else if(status == (int)SaveData.STAGE_STATUS.ONE_STAR)
 				image.Image = new ImageAsset ("/Application/assets/level_menu_00_1s.png");
-			else if(index == 3)
+			else if(status == (int)SaveData.STAGE_STATUS.TWO_STAR)
 				image.Image = new ImageAsset ("/Application/assets/level_menu_00_2s.png");
-			else if(index == 4)
+			else if(status == (int)SaveData.STAGE_STATUS.THREE_STAR)
 				image.Image = new ImageAsset ("/Application/assets/level_menu_00_3s.png");
 		}
 		
 		/// <summary>
-		/// Wires up an unlocked stage, or marks a locked one. Handlers are only added when index is
+		/// Wires up an unlocked stage, or marks a locked one. Handlers are only added when status is
 		/// not 0, so locked stages ignore touches.
 		/// </summary>
-		private void Touch_event(ImageBox Stage_image , ImageBox Num_image , Parameter.myParameter.STAGE_TYPE _stage_type , int index)
+		private void Touch_event(ImageBox Stage_image , ImageBox Num_image , Parameter.myParameter.STAGE_TYPE _stage_type , int status)
 		{			
-			if(index != 0)
+			if(status != (int)SaveData.STAGE_STATUS.LOCK)
 			{
 				// A touch plays the click, saves the chosen stage type and covers the screen with
 				// that world's loading picture. It does not change the scene here.

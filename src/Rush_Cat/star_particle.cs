@@ -23,7 +23,7 @@ namespace Rush_Cat
 		// Private Value
 		// ====================
 		
-		private static Random random_seed = new Random();
+		private static Random random = new Random();
 		private int particle_angle=0;
 		private float particle_speed=0;
 		private float particle_disappear_time=0;
@@ -44,15 +44,15 @@ namespace Rush_Cat
 			Position=_position;
 			
 			//Create Scale
-			float scale_number=(float)random_seed.Next(100,400)/(400);
+			float scale_number=(float)random.Next(100,400)/(400);
 			// scale_number is Next(100,400)/400, which runs from 0.25 to 0.9975.
 			Scale=_scale*scale_number;
 			
 			Pivot = new Vector2(.5f, .5f);
-			particle_speed=(float)random_seed.NextDouble();
-			particle_angle=random_seed.Next(0,360);
+			particle_speed=(float)random.NextDouble();
+			particle_angle=random.Next(0,360);
 			// Lifetime runs from 8 to 13, counted in frame_speed steps added each update.
-			particle_disappear_time=(float)random_seed.NextDouble()*5+8;
+			particle_disappear_time=(float)random.NextDouble()*5+8;
 			// ====================
 			// Scheduler Set
 			// ====================
